@@ -1,0 +1,856 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+using TelraRen.AdminiMe.Controls;
+
+using Microsoft.HomeServer.Controls;
+
+namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
+{
+    public partial class AdminiMePanel : UserControl
+    {
+        #region Windows Forms Designer
+
+        /// <summary>
+        /// Creates every control here; InitializeComponentPart2 through Part5 then finish their
+        /// setup in order.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AdminiMePanel));
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.RunPathTextbox = new TelraRen.AdminiMe.Controls.AsoftTextbox();
+            this.RunBrowseButton = new Microsoft.HomeServer.Controls.QButton();
+            this.NetworkUploadView = new TelraRen.AdminiMe.Controls.AsoftMeter();
+            this.NetworkDownloadView = new TelraRen.AdminiMe.Controls.AsoftMeter();
+            this.CpuView4 = new TelraRen.AdminiMe.Controls.AsoftMeter();
+            this.CpuView3 = new TelraRen.AdminiMe.Controls.AsoftMeter();
+            this.CpuView2 = new TelraRen.AdminiMe.Controls.AsoftMeter();
+            this.CpuView1 = new TelraRen.AdminiMe.Controls.AsoftMeter();
+            this.CpuView = new TelraRen.AdminiMe.Controls.AsoftMeter();
+            this.Apply2Button = new Microsoft.HomeServer.Controls.QButton();
+            this.checkBox5 = new System.Windows.Forms.CheckBox();
+            this.checkBox4 = new System.Windows.Forms.CheckBox();
+            this.checkBox3 = new System.Windows.Forms.CheckBox();
+            this.checkBox2 = new System.Windows.Forms.CheckBox();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.ClearButton = new Microsoft.HomeServer.Controls.QButton();
+            this.ShortcutCommandlineTextbox = new TelraRen.AdminiMe.Controls.AsoftTextbox();
+            this.ShortcutBrowseButton = new Microsoft.HomeServer.Controls.QButton();
+            this.ShortcutRemoveButton = new Microsoft.HomeServer.Controls.QButton();
+            this.ShortcutAddButton = new Microsoft.HomeServer.Controls.QButton();
+            this.ShortcutsListBox = new System.Windows.Forms.ListBox();
+            this.ApplyButton = new Microsoft.HomeServer.Controls.QButton();
+            this.RunProcessCommandlineTextBox = new TelraRen.AdminiMe.Controls.AsoftTextbox();
+            this.RunProcessBrowseButton = new Microsoft.HomeServer.Controls.QButton();
+            this.NetworkCardCombobox = new Microsoft.HomeServer.Controls.WizardPageComboBox();
+            this.UptimeTreshHoldNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.ReportIntervalNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.MemoryTreshHoldTimeSpanNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.CpuTemperatureTreshHoldTimeSpanNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.CpuTemperatureTreshHoldNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.PowerPricingNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.PowerConsumptionNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.CpuTreshHoldTimeSpanNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.CpuTreshHoldNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.MemoryTreshHoldNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.DiskTemperatureTreshHoldNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.DiscQuotaNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.EventIdTextbox = new TelraRen.AdminiMe.Controls.AsoftTextbox();
+            this.EventIdIgnoreListbox = new System.Windows.Forms.ListBox();
+            this.RemoveEventIdButton = new Microsoft.HomeServer.Controls.QButton();
+            this.EventLogsListbox = new System.Windows.Forms.CheckedListBox();
+            this.AddEventIdButton = new Microsoft.HomeServer.Controls.QButton();
+            this.MonitorWebSitesCheckbox = new System.Windows.Forms.CheckBox();
+            this.AnalysisIntervalNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.TotalUptimeLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.NumberOfStartsLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.LongestUptimeLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.LastStartLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.FirstStartLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.CurrentTimeLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.SystemUptimeLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.MainConsoleToolBar = new Microsoft.HomeServer.Controls.ConsoleToolBar();
+            this.ShortcutsDropDownButton = new System.Windows.Forms.ToolStripDropDownButton();
+            this.SystemInfoToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripSeparator();
+            this.AboutButton = new Microsoft.HomeServer.Controls.ConsoleToolBarButton();
+            this.HelpImproveButton = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.ShutDownButton = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.DisableAnimationButton = new System.Windows.Forms.ToolStripButton();
+            this.DesktopButton = new System.Windows.Forms.ToolStripButton();
+            this.RemoteDesktopButton = new System.Windows.Forms.ToolStripButton();
+            this.TaskManagerButton = new System.Windows.Forms.ToolStripButton();
+            this.EventViewerButton = new System.Windows.Forms.ToolStripButton();
+            this.PerformanceMonitorButton = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.CommunicationSettingsButton = new System.Windows.Forms.ToolStripButton();
+            this.RegistrationButton = new System.Windows.Forms.ToolStripButton();
+            this.RegistrationLabel = new System.Windows.Forms.ToolStripLabel();
+            this.MainTabPage = new TelraRen.AdminiMe.Controls.AsoftTabPage();
+            this.ServerTabPage = new System.Windows.Forms.TabPage();
+            this.asoftGroupBox1 = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.TopCpuConsumersListbox = new System.Windows.Forms.ListBox();
+            this.TopMemoryConsumersListbox = new System.Windows.Forms.ListBox();
+            this.asoftLabel50 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel54 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.CpuTemperatureGroupbox = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.CpuTemp4Label = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.CpuTemp3Label = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.CpuTemp2Label = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.CpuTemp1Label = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.CpuTemperatureMeter4 = new TelraRen.AdminiMe.Controls.AsoftMeterEx();
+            this.CpuTemperatureMeter3 = new TelraRen.AdminiMe.Controls.AsoftMeterEx();
+            this.CpuTemperatureMeter2 = new TelraRen.AdminiMe.Controls.AsoftMeterEx();
+            this.CpuTemperatureMeter1 = new TelraRen.AdminiMe.Controls.AsoftMeterEx();
+            this.asoftLabel21 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.label1 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.pictureBox6 = new System.Windows.Forms.PictureBox();
+            this.pictureBox5 = new System.Windows.Forms.PictureBox();
+            this.DiskGroupBox = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.DiskLabelFree = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.DiskLabelUsed = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel44 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel43 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.DiskChart = new TelraRen.AdminiMe.Controls.AsoftChart();
+            this.NetworkGroupbox = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.Label9 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.Label8 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.UploadSpeedLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.DownloadSpeedLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel22 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.MemoryGroupbox = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.MemoryLabelFree = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.MemoryLabelUsed = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel39 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel41 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.MemoryChart = new TelraRen.AdminiMe.Controls.AsoftChart();
+            this.CpuGroupbox = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.asoftLabel9 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.TemperatureCpuLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.label6 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.label4 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.AverageCpuLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.CpuLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.ExtraTabPage = new System.Windows.Forms.TabPage();
+            this.StatisticsGroupbox = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.asoftLabel25 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.label3 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.label7 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.label5 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.label2 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftGroupBox3 = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.asoftGroupBox2 = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.NumberOfSuspendsLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.NumberOfResumesLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.NumberOfShutDownsLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.NumberOfLogOffsLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel51 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel49 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel47 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel48 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftGroupBox4 = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.CpuTemperatureFormatLabel2 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel57 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.CPUTemperatureMinutesNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.CpuTemperatureActionsLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.CPUTemperatureNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.asoftLabel60 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.MemoryMinutesNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.asoftLabel61 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.MemoryActionsLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.MemoryPercentageNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.asoftLabel59 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.CPUMinutesNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.asoftLabel58 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.CPUActionsLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.CPUPercentageNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.StorageTabPage = new System.Windows.Forms.TabPage();
+            this.RefreshStorageButton = new Microsoft.HomeServer.Controls.QButton();
+            this.DiskInfoPanel = new TelraRen.AdminiMe.Controls.ASoftDiskPanel();
+            this.DisksGroupbox = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.Drive4Label = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.Drive3Label = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.Drive2Label = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.Drive1Label = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.Drive4Chart = new TelraRen.AdminiMe.Controls.AsoftChart();
+            this.Drive3Chart = new TelraRen.AdminiMe.Controls.AsoftChart();
+            this.Drive2Chart = new TelraRen.AdminiMe.Controls.AsoftChart();
+            this.Drive1Chart = new TelraRen.AdminiMe.Controls.AsoftChart();
+            this.DiskInfoListView = new TelraRen.AdminiMe.Controls.AsoftListView();
+            this.HDIndexHeader = new System.Windows.Forms.ColumnHeader();
+            this.HDUsedHeader = new System.Windows.Forms.ColumnHeader();
+            this.HDTotalHeader = new System.Windows.Forms.ColumnHeader();
+            this.ShareConnectionTabPage = new System.Windows.Forms.TabPage();
+            this.RefreshShareConnectionButton = new Microsoft.HomeServer.Controls.QButton();
+            this.asoftLabel38 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.ShareConnectionListView = new TelraRen.AdminiMe.Controls.ASoftConnectionListview();
+            this.LoggingTabPage = new System.Windows.Forms.TabPage();
+            this.ExportButton = new Microsoft.HomeServer.Controls.QButton();
+            this.loggingListview = new TelraRen.AdminiMe.Controls.AsoftListView();
+            this.ConfigureTabPage = new System.Windows.Forms.TabPage();
+            this.ServicePictureboxOff = new System.Windows.Forms.PictureBox();
+            this.ServicePictureboxOn = new System.Windows.Forms.PictureBox();
+            this.ServiceLabel = new System.Windows.Forms.Label();
+            this.ShortcutsGroupBox = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.asoftLabel46 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel29 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel24 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.ShortcutPathTextbox = new TelraRen.AdminiMe.Controls.AsoftTextbox();
+            this.ShortcutNameTextbox = new TelraRen.AdminiMe.Controls.AsoftTextbox();
+            this.ServiceLinkLabel = new System.Windows.Forms.LinkLabel();
+            this.SystemGroupBox = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.asoftLabel55 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel56 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.RunProcessPathTextBox = new TelraRen.AdminiMe.Controls.AsoftTextbox();
+            this.asoftLabel33 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.AutoShutdownTimeSpanNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.ShutdownWhenClientsOfflineCheckbox = new System.Windows.Forms.CheckBox();
+            this.aSoftLabel6 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.aSoftLabel1 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.aSoftLabel7 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.DiskSettingsGroupbox = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.MemoryActionsCombobox = new Microsoft.HomeServer.Controls.WizardPageComboBox();
+            this.CpuTemperatureActionsCombobox = new Microsoft.HomeServer.Controls.WizardPageComboBox();
+            this.CpuUsageActionsCombobox = new Microsoft.HomeServer.Controls.WizardPageComboBox();
+            this.asoftLabel52 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel53 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel45 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel42 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.CpuTemperatureFormatLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.DiskTemperatureFormatLabel = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel10 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel26 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel40 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel8 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.DiskComboBox = new Microsoft.HomeServer.Controls.WizardPageComboBox();
+            this.asoftLabel37 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel36 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel35 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel34 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel32 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.pictureBox4 = new System.Windows.Forms.PictureBox();
+            this.asoftLabel18 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel16 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.aSoftLabel4 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel19 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.aSoftLabel3 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel31 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.aSoftLabel2 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.aSoftLabel5 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel30 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.pictureBox3 = new System.Windows.Forms.PictureBox();
+            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.asoftLabel17 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel27 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel28 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.TemperatureFormatComboBox = new Microsoft.HomeServer.Controls.WizardPageComboBox();
+            this.asoftLabel20 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.DriveComboBox = new Microsoft.HomeServer.Controls.WizardPageComboBox();
+            this.asoftLabel23 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.aSoftLabel11 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.NetworkSettingsGroupbox = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
+            this.UploadQuotaPerdiodCombobox = new Microsoft.HomeServer.Controls.WizardPageComboBox();
+            this.DownloadQuotaPerdiodCombobox = new Microsoft.HomeServer.Controls.WizardPageComboBox();
+            this.asoftLabel14 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel15 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.UploadQuotaNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.asoftLabel12 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.asoftLabel13 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.DownloadQuotaNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
+            this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
+            ((System.ComponentModel.ISupportInitialize)(this.UptimeTreshHoldNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ReportIntervalNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MemoryTreshHoldTimeSpanNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CpuTemperatureTreshHoldTimeSpanNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CpuTemperatureTreshHoldNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PowerPricingNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PowerConsumptionNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CpuTreshHoldTimeSpanNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CpuTreshHoldNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MemoryTreshHoldNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DiskTemperatureTreshHoldNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DiscQuotaNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.AnalysisIntervalNumericUpDown)).BeginInit();
+            this.MainConsoleToolBar.SuspendLayout();
+            this.MainTabPage.SuspendLayout();
+            this.ServerTabPage.SuspendLayout();
+            this.asoftGroupBox1.SuspendLayout();
+            this.CpuTemperatureGroupbox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox6)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).BeginInit();
+            this.DiskGroupBox.SuspendLayout();
+            this.NetworkGroupbox.SuspendLayout();
+            this.MemoryGroupbox.SuspendLayout();
+            this.CpuGroupbox.SuspendLayout();
+            this.ExtraTabPage.SuspendLayout();
+            this.StatisticsGroupbox.SuspendLayout();
+            this.asoftGroupBox3.SuspendLayout();
+            this.asoftGroupBox2.SuspendLayout();
+            this.asoftGroupBox4.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.CPUTemperatureMinutesNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CPUTemperatureNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MemoryMinutesNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MemoryPercentageNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CPUMinutesNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.CPUPercentageNumericUpDown)).BeginInit();
+            this.StorageTabPage.SuspendLayout();
+            this.DisksGroupbox.SuspendLayout();
+            this.ShareConnectionTabPage.SuspendLayout();
+            this.LoggingTabPage.SuspendLayout();
+            this.ConfigureTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.ServicePictureboxOff)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.ServicePictureboxOn)).BeginInit();
+            this.ShortcutsGroupBox.SuspendLayout();
+            this.SystemGroupBox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.AutoShutdownTimeSpanNumericUpDown)).BeginInit();
+            this.DiskSettingsGroupbox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox4)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            this.NetworkSettingsGroupbox.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.UploadQuotaNumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DownloadQuotaNumericUpDown)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // RunPathTextbox
+            // 
+            resources.ApplyResources(this.RunPathTextbox, "RunPathTextbox");
+            this.RunPathTextbox.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.RunPathTextbox.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.AllSystemSources;
+            this.RunPathTextbox.Name = "RunPathTextbox";
+            this.toolTip1.SetToolTip(this.RunPathTextbox, resources.GetString("RunPathTextbox.ToolTip"));
+            this.RunPathTextbox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.RunPathTextbox_KeyDown);
+            // 
+            // RunBrowseButton
+            // 
+            resources.ApplyResources(this.RunBrowseButton, "RunBrowseButton");
+            this.RunBrowseButton.BackColor = System.Drawing.Color.Transparent;
+            this.RunBrowseButton.DisabledForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(153)))), ((int)(((byte)(153)))));
+            this.RunBrowseButton.FlatAppearance.BorderSize = 0;
+            this.RunBrowseButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.RunBrowseButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.RunBrowseButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.RunBrowseButton.ImageKey = Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.RunBrowseButton.IsHovered = false;
+            this.RunBrowseButton.IsPressed = false;
+            this.RunBrowseButton.Margins = 0;
+            this.RunBrowseButton.MaximumSize = new System.Drawing.Size(360, 21);
+            this.RunBrowseButton.MinimumSize = new System.Drawing.Size(21, 21);
+            this.RunBrowseButton.Name = "RunBrowseButton";
+            this.toolTip1.SetToolTip(this.RunBrowseButton, resources.GetString("RunBrowseButton.ToolTip"));
+            this.RunBrowseButton.UseVisualStyleBackColor = true;
+            this.RunBrowseButton.Click += new System.EventHandler(this.RunBrowseButton_Click);
+            // 
+            // NetworkUploadView
+            // 
+            resources.ApplyResources(this.NetworkUploadView, "NetworkUploadView");
+            this.NetworkUploadView.AutoScale = true;
+            this.NetworkUploadView.BackColor = System.Drawing.Color.Black;
+            this.NetworkUploadView.Maximum = 100000;
+            this.NetworkUploadView.MinimumSize = new System.Drawing.Size(100, 50);
+            this.NetworkUploadView.Name = "NetworkUploadView";
+            this.toolTip1.SetToolTip(this.NetworkUploadView, resources.GetString("NetworkUploadView.ToolTip"));
+            // 
+            // NetworkDownloadView
+            // 
+            resources.ApplyResources(this.NetworkDownloadView, "NetworkDownloadView");
+            this.NetworkDownloadView.AutoScale = true;
+            this.NetworkDownloadView.BackColor = System.Drawing.Color.Black;
+            this.NetworkDownloadView.Maximum = 100000;
+            this.NetworkDownloadView.MinimumSize = new System.Drawing.Size(100, 50);
+            this.NetworkDownloadView.Name = "NetworkDownloadView";
+            this.toolTip1.SetToolTip(this.NetworkDownloadView, resources.GetString("NetworkDownloadView.ToolTip"));
+            // 
+            // CpuView4
+            // 
+            resources.ApplyResources(this.CpuView4, "CpuView4");
+            this.CpuView4.BackColor = System.Drawing.Color.Black;
+            this.CpuView4.Maximum = 100;
+            this.CpuView4.MinimumSize = new System.Drawing.Size(100, 50);
+            this.CpuView4.Name = "CpuView4";
+            this.toolTip1.SetToolTip(this.CpuView4, resources.GetString("CpuView4.ToolTip"));
+            this.CpuView4.DoubleClick += new System.EventHandler(this.CpuView_DoubleClick);
+            // 
+            // CpuView3
+            // 
+            resources.ApplyResources(this.CpuView3, "CpuView3");
+            this.CpuView3.BackColor = System.Drawing.Color.Black;
+            this.CpuView3.Maximum = 100;
+            this.CpuView3.MinimumSize = new System.Drawing.Size(100, 50);
+            this.CpuView3.Name = "CpuView3";
+            this.toolTip1.SetToolTip(this.CpuView3, resources.GetString("CpuView3.ToolTip"));
+            this.CpuView3.DoubleClick += new System.EventHandler(this.CpuView_DoubleClick);
+            // 
+            // CpuView2
+            // 
+            resources.ApplyResources(this.CpuView2, "CpuView2");
+            this.CpuView2.BackColor = System.Drawing.Color.Black;
+            this.CpuView2.Maximum = 100;
+            this.CpuView2.MinimumSize = new System.Drawing.Size(100, 50);
+            this.CpuView2.Name = "CpuView2";
+            this.toolTip1.SetToolTip(this.CpuView2, resources.GetString("CpuView2.ToolTip"));
+            this.CpuView2.DoubleClick += new System.EventHandler(this.CpuView_DoubleClick);
+            // 
+            // CpuView1
+            // 
+            resources.ApplyResources(this.CpuView1, "CpuView1");
+            this.CpuView1.BackColor = System.Drawing.Color.Black;
+            this.CpuView1.Maximum = 100;
+            this.CpuView1.MinimumSize = new System.Drawing.Size(100, 50);
+            this.CpuView1.Name = "CpuView1";
+            this.toolTip1.SetToolTip(this.CpuView1, resources.GetString("CpuView1.ToolTip"));
+            this.CpuView1.DoubleClick += new System.EventHandler(this.CpuView_DoubleClick);
+            // 
+            // CpuView
+            // 
+            resources.ApplyResources(this.CpuView, "CpuView");
+            this.CpuView.BackColor = System.Drawing.Color.Black;
+            this.CpuView.Maximum = 100;
+            this.CpuView.MinimumSize = new System.Drawing.Size(100, 50);
+            this.CpuView.Name = "CpuView";
+            this.toolTip1.SetToolTip(this.CpuView, resources.GetString("CpuView.ToolTip"));
+            this.CpuView.DoubleClick += new System.EventHandler(this.CpuView_DoubleClick);
+            // 
+            // Apply2Button
+            // 
+            resources.ApplyResources(this.Apply2Button, "Apply2Button");
+            this.Apply2Button.BackColor = System.Drawing.Color.Transparent;
+            this.Apply2Button.DisabledForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(153)))), ((int)(((byte)(153)))));
+            this.Apply2Button.FlatAppearance.BorderSize = 0;
+            this.Apply2Button.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.Apply2Button.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.Apply2Button.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.Apply2Button.ImageKey = Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.Apply2Button.IsHovered = false;
+            this.Apply2Button.IsPressed = false;
+            this.Apply2Button.Margins = 0;
+            this.Apply2Button.MaximumSize = new System.Drawing.Size(360, 21);
+            this.Apply2Button.MinimumSize = new System.Drawing.Size(72, 21);
+            this.Apply2Button.Name = "Apply2Button";
+            this.toolTip1.SetToolTip(this.Apply2Button, resources.GetString("Apply2Button.ToolTip"));
+            this.Apply2Button.UseVisualStyleBackColor = true;
+            this.Apply2Button.Click += new System.EventHandler(this.ApplyButton_Click);
+            // 
+            // checkBox5
+            // 
+            resources.ApplyResources(this.checkBox5, "checkBox5");
+            this.checkBox5.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
+            this.checkBox5.ImageKey = Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.checkBox5.Name = "checkBox5";
+            this.toolTip1.SetToolTip(this.checkBox5, resources.GetString("checkBox5.ToolTip"));
+            this.checkBox5.UseVisualStyleBackColor = true;
+            // 
+            // checkBox4
+            // 
+            resources.ApplyResources(this.checkBox4, "checkBox4");
+            this.checkBox4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
+            this.checkBox4.ImageKey = Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.checkBox4.Name = "checkBox4";
+            this.toolTip1.SetToolTip(this.checkBox4, resources.GetString("checkBox4.ToolTip"));
+            this.checkBox4.UseVisualStyleBackColor = true;
+            // 
+            // checkBox3
+            // 
+            resources.ApplyResources(this.checkBox3, "checkBox3");
+            this.checkBox3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
+            this.checkBox3.ImageKey = Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.checkBox3.Name = "checkBox3";
+            this.toolTip1.SetToolTip(this.checkBox3, resources.GetString("checkBox3.ToolTip"));
+            this.checkBox3.UseVisualStyleBackColor = true;
+            // 
+            // checkBox2
+            // 
+            resources.ApplyResources(this.checkBox2, "checkBox2");
+            this.checkBox2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
+            this.checkBox2.ImageKey = Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.checkBox2.Name = "checkBox2";
+            this.toolTip1.SetToolTip(this.checkBox2, resources.GetString("checkBox2.ToolTip"));
+            this.checkBox2.UseVisualStyleBackColor = true;
+            // 
+            // checkBox1
+            // 
+            resources.ApplyResources(this.checkBox1, "checkBox1");
+            this.checkBox1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
+            this.checkBox1.ImageKey = Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.checkBox1.Name = "checkBox1";
+            this.toolTip1.SetToolTip(this.checkBox1, resources.GetString("checkBox1.ToolTip"));
+            this.checkBox1.UseVisualStyleBackColor = true;
+            // 
+            // ClearButton
+            // 
+            resources.ApplyResources(this.ClearButton, "ClearButton");
+            this.ClearButton.BackColor = System.Drawing.Color.Transparent;
+            this.ClearButton.DisabledForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(153)))), ((int)(((byte)(153)))));
+            this.ClearButton.FlatAppearance.BorderSize = 0;
+            this.ClearButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ClearButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ClearButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.ClearButton.ImageKey = Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.ClearButton.IsHovered = false;
+            this.ClearButton.IsPressed = false;
+            this.ClearButton.Margins = 0;
+            this.ClearButton.MaximumSize = new System.Drawing.Size(360, 21);
+            this.ClearButton.MinimumSize = new System.Drawing.Size(72, 21);
+            this.ClearButton.Name = "ClearButton";
+            this.toolTip1.SetToolTip(this.ClearButton, resources.GetString("ClearButton.ToolTip"));
+            this.ClearButton.UseVisualStyleBackColor = true;
+            this.ClearButton.Click += new System.EventHandler(this.ClearButton_Click);
+            // 
+            // ShortcutCommandlineTextbox
+            // 
+            resources.ApplyResources(this.ShortcutCommandlineTextbox, "ShortcutCommandlineTextbox");
+            this.ShortcutCommandlineTextbox.Name = "ShortcutCommandlineTextbox";
+            this.toolTip1.SetToolTip(this.ShortcutCommandlineTextbox, resources.GetString("ShortcutCommandlineTextbox.ToolTip"));
+            // 
+            // ShortcutBrowseButton
+            // 
+            resources.ApplyResources(this.ShortcutBrowseButton, "ShortcutBrowseButton");
+            this.ShortcutBrowseButton.BackColor = System.Drawing.Color.Transparent;
+            this.ShortcutBrowseButton.DisabledForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(153)))), ((int)(((byte)(153)))));
+            this.ShortcutBrowseButton.FlatAppearance.BorderSize = 0;
+            this.ShortcutBrowseButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ShortcutBrowseButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ShortcutBrowseButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.ShortcutBrowseButton.ImageKey = Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.ShortcutBrowseButton.IsHovered = false;
+            this.ShortcutBrowseButton.IsPressed = false;
+            this.ShortcutBrowseButton.Margins = 0;
+            this.ShortcutBrowseButton.MaximumSize = new System.Drawing.Size(360, 21);
+            this.ShortcutBrowseButton.MinimumSize = new System.Drawing.Size(0, 21);
+            this.ShortcutBrowseButton.Name = "ShortcutBrowseButton";
+            this.toolTip1.SetToolTip(this.ShortcutBrowseButton, resources.GetString("ShortcutBrowseButton.ToolTip"));
+            this.ShortcutBrowseButton.UseVisualStyleBackColor = true;
+            this.ShortcutBrowseButton.Click += new System.EventHandler(this.ShortcutBrowseButton_Click);
+            // 
+            // ShortcutRemoveButton
+            // 
+            resources.ApplyResources(this.ShortcutRemoveButton, "ShortcutRemoveButton");
+            this.ShortcutRemoveButton.BackColor = System.Drawing.Color.Transparent;
+            this.ShortcutRemoveButton.DisabledForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(153)))), ((int)(((byte)(153)))));
+            this.ShortcutRemoveButton.FlatAppearance.BorderSize = 0;
+            this.ShortcutRemoveButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ShortcutRemoveButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ShortcutRemoveButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.ShortcutRemoveButton.ImageKey = Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.ShortcutRemoveButton.IsHovered = false;
+            this.ShortcutRemoveButton.IsPressed = false;
+            this.ShortcutRemoveButton.Margins = 0;
+            this.ShortcutRemoveButton.MaximumSize = new System.Drawing.Size(360, 21);
+            this.ShortcutRemoveButton.MinimumSize = new System.Drawing.Size(21, 21);
+            this.ShortcutRemoveButton.Name = "ShortcutRemoveButton";
+            this.toolTip1.SetToolTip(this.ShortcutRemoveButton, resources.GetString("ShortcutRemoveButton.ToolTip"));
+            this.ShortcutRemoveButton.UseVisualStyleBackColor = true;
+            this.ShortcutRemoveButton.Click += new System.EventHandler(this.ShortcutRemoveButton_Click);
+            // 
+            // ShortcutAddButton
+            // 
+            resources.ApplyResources(this.ShortcutAddButton, "ShortcutAddButton");
+            this.ShortcutAddButton.BackColor = System.Drawing.Color.Transparent;
+            this.ShortcutAddButton.DisabledForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(153)))), ((int)(((byte)(153)))));
+            this.ShortcutAddButton.FlatAppearance.BorderSize = 0;
+            this.ShortcutAddButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ShortcutAddButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ShortcutAddButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.ShortcutAddButton.ImageKey = Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.ShortcutAddButton.IsHovered = false;
+            this.ShortcutAddButton.IsPressed = false;
+            this.ShortcutAddButton.Margins = 0;
+            this.ShortcutAddButton.MaximumSize = new System.Drawing.Size(360, 21);
+            this.ShortcutAddButton.MinimumSize = new System.Drawing.Size(21, 21);
+            this.ShortcutAddButton.Name = "ShortcutAddButton";
+            this.toolTip1.SetToolTip(this.ShortcutAddButton, resources.GetString("ShortcutAddButton.ToolTip"));
+            this.ShortcutAddButton.UseVisualStyleBackColor = true;
+            this.ShortcutAddButton.Click += new System.EventHandler(this.ShortcutAddButton_Click);
+            // 
+            // ShortcutsListBox
+            // 
+            resources.ApplyResources(this.ShortcutsListBox, "ShortcutsListBox");
+            this.ShortcutsListBox.FormattingEnabled = true;
+            this.ShortcutsListBox.Name = "ShortcutsListBox";
+            this.toolTip1.SetToolTip(this.ShortcutsListBox, resources.GetString("ShortcutsListBox.ToolTip"));
+            this.ShortcutsListBox.SelectedIndexChanged += new System.EventHandler(this.ShortcutsListBox_SelectedIndexChanged);
+            // 
+            // ApplyButton
+            // 
+            resources.ApplyResources(this.ApplyButton, "ApplyButton");
+            this.ApplyButton.BackColor = System.Drawing.Color.Transparent;
+            this.ApplyButton.DisabledForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(153)))), ((int)(((byte)(153)))));
+            this.ApplyButton.FlatAppearance.BorderSize = 0;
+            this.ApplyButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.ApplyButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.ApplyButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.ApplyButton.ImageKey = Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.ApplyButton.IsHovered = false;
+            this.ApplyButton.IsPressed = false;
+            this.ApplyButton.Margins = 0;
+            this.ApplyButton.MaximumSize = new System.Drawing.Size(360, 21);
+            this.ApplyButton.MinimumSize = new System.Drawing.Size(72, 21);
+            this.ApplyButton.Name = "ApplyButton";
+            this.toolTip1.SetToolTip(this.ApplyButton, resources.GetString("ApplyButton.ToolTip"));
+            this.ApplyButton.UseVisualStyleBackColor = true;
+            this.ApplyButton.Click += new System.EventHandler(this.ApplyButton_Click);
+            // 
+            // RunProcessCommandlineTextBox
+            // 
+            resources.ApplyResources(this.RunProcessCommandlineTextBox, "RunProcessCommandlineTextBox");
+            this.RunProcessCommandlineTextBox.Name = "RunProcessCommandlineTextBox";
+            this.toolTip1.SetToolTip(this.RunProcessCommandlineTextBox, resources.GetString("RunProcessCommandlineTextBox.ToolTip"));
+            this.RunProcessCommandlineTextBox.TextChanged += new System.EventHandler(this.RunProcessCommandlineTextBox_TextChanged);
+            // 
+            // RunProcessBrowseButton
+            // 
+            resources.ApplyResources(this.RunProcessBrowseButton, "RunProcessBrowseButton");
+            this.RunProcessBrowseButton.BackColor = System.Drawing.Color.Transparent;
+            this.RunProcessBrowseButton.DisabledForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(153)))), ((int)(((byte)(153)))), ((int)(((byte)(153)))));
+            this.RunProcessBrowseButton.FlatAppearance.BorderSize = 0;
+            this.RunProcessBrowseButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.RunProcessBrowseButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.RunProcessBrowseButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.RunProcessBrowseButton.ImageKey = Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.RunProcessBrowseButton.IsHovered = false;
+            this.RunProcessBrowseButton.IsPressed = false;
+            this.RunProcessBrowseButton.Margins = 0;
+            this.RunProcessBrowseButton.MaximumSize = new System.Drawing.Size(360, 21);
+            this.RunProcessBrowseButton.MinimumSize = new System.Drawing.Size(0, 21);
+            this.RunProcessBrowseButton.Name = "RunProcessBrowseButton";
+            this.toolTip1.SetToolTip(this.RunProcessBrowseButton, resources.GetString("RunProcessBrowseButton.ToolTip"));
+            this.RunProcessBrowseButton.UseVisualStyleBackColor = true;
+            this.RunProcessBrowseButton.Click += new System.EventHandler(this.RunBrowseButton_Click);
+            // 
+            // NetworkCardCombobox
+            // 
+            resources.ApplyResources(this.NetworkCardCombobox, "NetworkCardCombobox");
+            this.NetworkCardCombobox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.NetworkCardCombobox.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.NetworkCardCombobox.FormattingEnabled = true;
+            this.NetworkCardCombobox.Name = "NetworkCardCombobox";
+            this.toolTip1.SetToolTip(this.NetworkCardCombobox, resources.GetString("NetworkCardCombobox.ToolTip"));
+            this.NetworkCardCombobox.SelectedIndexChanged += new System.EventHandler(this.NetworkCardCombobox_SelectedIndexChanged);
+            this.NetworkCardCombobox.SelectionChangeCommitted += new System.EventHandler(this.NetworkCardCombobox_SelectionChangeCommitted);
+            this.NetworkCardCombobox.MouseUp += new System.Windows.Forms.MouseEventHandler(this.NetworkCardCombobox_MouseUp);
+            // 
+            // UptimeTreshHoldNumericUpDown
+            // 
+            resources.ApplyResources(this.UptimeTreshHoldNumericUpDown, "UptimeTreshHoldNumericUpDown");
+            this.UptimeTreshHoldNumericUpDown.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.UptimeTreshHoldNumericUpDown.Maximum = new decimal(new int[] {
+            365,
+            0,
+            0,
+            0});
+            this.UptimeTreshHoldNumericUpDown.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.UptimeTreshHoldNumericUpDown.Name = "UptimeTreshHoldNumericUpDown";
+            this.toolTip1.SetToolTip(this.UptimeTreshHoldNumericUpDown, resources.GetString("UptimeTreshHoldNumericUpDown.ToolTip"));
+            this.UptimeTreshHoldNumericUpDown.Value = new decimal(new int[] {
+            30,
+            0,
+            0,
+            0});
+            this.UptimeTreshHoldNumericUpDown.ValueChanged += new System.EventHandler(this.UptimeTreshHoldNumericUpDown_ValueChanged);
+            // 
+            // ReportIntervalNumericUpDown
+            // 
+            resources.ApplyResources(this.ReportIntervalNumericUpDown, "ReportIntervalNumericUpDown");
+            this.ReportIntervalNumericUpDown.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.ReportIntervalNumericUpDown.Maximum = new decimal(new int[] {
+            1440,
+            0,
+            0,
+            0});
+            this.ReportIntervalNumericUpDown.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.ReportIntervalNumericUpDown.Name = "ReportIntervalNumericUpDown";
+            this.toolTip1.SetToolTip(this.ReportIntervalNumericUpDown, resources.GetString("ReportIntervalNumericUpDown.ToolTip"));
+            this.ReportIntervalNumericUpDown.Value = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.ReportIntervalNumericUpDown.ValueChanged += new System.EventHandler(this.ReportIntervalNumericUpDown_ValueChanged);
+            // 
+            // MemoryTreshHoldTimeSpanNumericUpDown
+            // 
+            resources.ApplyResources(this.MemoryTreshHoldTimeSpanNumericUpDown, "MemoryTreshHoldTimeSpanNumericUpDown");
+            this.MemoryTreshHoldTimeSpanNumericUpDown.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.MemoryTreshHoldTimeSpanNumericUpDown.Maximum = new decimal(new int[] {
+            1440,
+            0,
+            0,
+            0});
+            this.MemoryTreshHoldTimeSpanNumericUpDown.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.MemoryTreshHoldTimeSpanNumericUpDown.Name = "MemoryTreshHoldTimeSpanNumericUpDown";
+            this.toolTip1.SetToolTip(this.MemoryTreshHoldTimeSpanNumericUpDown, resources.GetString("MemoryTreshHoldTimeSpanNumericUpDown.ToolTip"));
+            this.MemoryTreshHoldTimeSpanNumericUpDown.Value = new decimal(new int[] {
+            5,
+            0,
+            0,
+            0});
+            this.MemoryTreshHoldTimeSpanNumericUpDown.ValueChanged += new System.EventHandler(this.MemoryTreshHoldTimeSpanNumericUpDown_ValueChanged);
+            // 
+            // CpuTemperatureTreshHoldTimeSpanNumericUpDown
+            // 
+            resources.ApplyResources(this.CpuTemperatureTreshHoldTimeSpanNumericUpDown, "CpuTemperatureTreshHoldTimeSpanNumericUpDown");
+            this.CpuTemperatureTreshHoldTimeSpanNumericUpDown.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.CpuTemperatureTreshHoldTimeSpanNumericUpDown.Maximum = new decimal(new int[] {
+            1440,
+            0,
+            0,
+            0});
+            this.CpuTemperatureTreshHoldTimeSpanNumericUpDown.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.CpuTemperatureTreshHoldTimeSpanNumericUpDown.Name = "CpuTemperatureTreshHoldTimeSpanNumericUpDown";
+            this.toolTip1.SetToolTip(this.CpuTemperatureTreshHoldTimeSpanNumericUpDown, resources.GetString("CpuTemperatureTreshHoldTimeSpanNumericUpDown.ToolTip"));
+            this.CpuTemperatureTreshHoldTimeSpanNumericUpDown.Value = new decimal(new int[] {
+            5,
+            0,
+            0,
+            0});
+            this.CpuTemperatureTreshHoldTimeSpanNumericUpDown.ValueChanged += new System.EventHandler(this.CpuTemperatureTreshHoldTimeSpanNumericUpDown_ValueChanged);
+            // 
+            // CpuTemperatureTreshHoldNumericUpDown
+            // 
+            resources.ApplyResources(this.CpuTemperatureTreshHoldNumericUpDown, "CpuTemperatureTreshHoldNumericUpDown");
+            this.CpuTemperatureTreshHoldNumericUpDown.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.CpuTemperatureTreshHoldNumericUpDown.Maximum = new decimal(new int[] {
+            300,
+            0,
+            0,
+            0});
+            this.CpuTemperatureTreshHoldNumericUpDown.Minimum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.CpuTemperatureTreshHoldNumericUpDown.Name = "CpuTemperatureTreshHoldNumericUpDown";
+            this.toolTip1.SetToolTip(this.CpuTemperatureTreshHoldNumericUpDown, resources.GetString("CpuTemperatureTreshHoldNumericUpDown.ToolTip"));
+            this.CpuTemperatureTreshHoldNumericUpDown.Value = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.CpuTemperatureTreshHoldNumericUpDown.ValueChanged += new System.EventHandler(this.CpuTemperatureTreshHoldNumericUpDown_ValueChanged);
+            // 
+            // PowerPricingNumericUpDown
+            // 
+            resources.ApplyResources(this.PowerPricingNumericUpDown, "PowerPricingNumericUpDown");
+            this.PowerPricingNumericUpDown.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.PowerPricingNumericUpDown.ForeColor = System.Drawing.Color.Red;
+            this.PowerPricingNumericUpDown.Maximum = new decimal(new int[] {
+            100000,
+            0,
+            0,
+            0});
+            this.PowerPricingNumericUpDown.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.PowerPricingNumericUpDown.Name = "PowerPricingNumericUpDown";
+            this.toolTip1.SetToolTip(this.PowerPricingNumericUpDown, resources.GetString("PowerPricingNumericUpDown.ToolTip"));
+            this.PowerPricingNumericUpDown.Value = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.PowerPricingNumericUpDown.ValueChanged += new System.EventHandler(this.PowerPricingNumericUpDown_ValueChanged);
+            // 
+            // PowerConsumptionNumericUpDown
+            // 
+            resources.ApplyResources(this.PowerConsumptionNumericUpDown, "PowerConsumptionNumericUpDown");
+            this.PowerConsumptionNumericUpDown.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.PowerConsumptionNumericUpDown.ForeColor = System.Drawing.Color.Red;
+            this.PowerConsumptionNumericUpDown.Maximum = new decimal(new int[] {
+            3600,
+            0,
+            0,
+            0});
+            this.PowerConsumptionNumericUpDown.Minimum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.PowerConsumptionNumericUpDown.Name = "PowerConsumptionNumericUpDown";
+            this.toolTip1.SetToolTip(this.PowerConsumptionNumericUpDown, resources.GetString("PowerConsumptionNumericUpDown.ToolTip"));
+            this.PowerConsumptionNumericUpDown.Value = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.PowerConsumptionNumericUpDown.ValueChanged += new System.EventHandler(this.PowerConsumptionNumericUpDown_ValueChanged);
+            // 
+            // CpuTreshHoldTimeSpanNumericUpDown
+            // 
+            resources.ApplyResources(this.CpuTreshHoldTimeSpanNumericUpDown, "CpuTreshHoldTimeSpanNumericUpDown");
+            this.CpuTreshHoldTimeSpanNumericUpDown.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.CpuTreshHoldTimeSpanNumericUpDown.Maximum = new decimal(new int[] {
+            1440,
+            0,
+            0,
+            0});
+            this.CpuTreshHoldTimeSpanNumericUpDown.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.CpuTreshHoldTimeSpanNumericUpDown.Name = "CpuTreshHoldTimeSpanNumericUpDown";
+            this.toolTip1.SetToolTip(this.CpuTreshHoldTimeSpanNumericUpDown, resources.GetString("CpuTreshHoldTimeSpanNumericUpDown.ToolTip"));
+            this.CpuTreshHoldTimeSpanNumericUpDown.Value = new decimal(new int[] {
+            5,
+            0,
+            0,
+            0});
+            this.CpuTreshHoldTimeSpanNumericUpDown.ValueChanged += new System.EventHandler(this.CpuTreshHoldTimeSpanNumericUpDown_ValueChanged);
+            // 
+            // CpuTreshHoldNumericUpDown
+            // 
+            resources.ApplyResources(this.CpuTreshHoldNumericUpDown, "CpuTreshHoldNumericUpDown");
+            this.CpuTreshHoldNumericUpDown.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.CpuTreshHoldNumericUpDown.Minimum = new decimal(new int[] {
+            10,
+            0,
+            0,
+            0});
+            this.CpuTreshHoldNumericUpDown.Name = "CpuTreshHoldNumericUpDown";
+            this.toolTip1.SetToolTip(this.CpuTreshHoldNumericUpDown, resources.GetString("CpuTreshHoldNumericUpDown.ToolTip"));
+            this.CpuTreshHoldNumericUpDown.Value = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.CpuTreshHoldNumericUpDown.ValueChanged += new System.EventHandler(this.CpuTreshHoldNumericUpDown_ValueChanged);
+            // 
+            // MemoryTreshHoldNumericUpDown
+            // 
+            resources.ApplyResources(this.MemoryTreshHoldNumericUpDown, "MemoryTreshHoldNumericUpDown");
+            this.MemoryTreshHoldNumericUpDown.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+        }
+
+        #endregion
+    }
+}
