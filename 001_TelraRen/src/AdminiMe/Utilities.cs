@@ -106,7 +106,9 @@ namespace TelraRen.AdminiMe
 				}
 				else
 				{
-					smtpClient.UseDefaultCredentials = true;
+					// Mono has no default credentials and refuses them; the mail then goes without.
+					try { smtpClient.UseDefaultCredentials = true; }
+					catch (NotImplementedException) { }
 				}
 
 				smtpClient.Send(msg);

@@ -759,9 +759,16 @@ namespace TelraRen.Statistics
 		{
 			get
 			{
-				// The getter does not read the stored PowerPricing value; it returns 1 whatever
-				// was saved.
-				return 1m;
+				try
+				{
+					decimal tmpPricing = Convert.ToDecimal(TelraRen.AdminiMe.RegistryUtilities.RegistryReadStringTelraRen(string.Empty, "PowerPricing"));
+					if (tmpPricing <= 0 || tmpPricing > 100000) return 0.0100m;
+					return tmpPricing;
+				}
+				catch
+				{
+					return 0.0100m;
+				}
 			}
 			set
 			{

@@ -29,7 +29,7 @@ namespace TelraRen.Statistics
         /// <summary>
         /// Linked AdminiMe Module object
         /// </summary>
-        private AdminiMeModule _adminimeModule = null;
+        private AdminiMeModule _adminimeModule = AdminiMeModule.Undetected;
 
         /// <summary>
         /// Contains the timing data that is displayed (this gets written to/read from a file)

@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Microsoft.Win32;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AdminiMe.Tests
+{
+	/// <summary>
+	/// Clears AdminiMe's registry key and the stand-ins' files before each test.
+	/// </summary>
+	public abstract class RegistryTest
+	{
+		protected RegistryTest()
+		{
+			Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\TelraRen\AdminiMe", false);
+			string stubs = Path.Combine(Path.GetTempPath(), "adminime-tests");
+			if (Directory.Exists(stubs))
+				Directory.Delete(stubs, true);
+			Environment.SetEnvironmentVariable("HOMESERVER_STUBS", stubs);
+			TelraRen.AdminiMe.ErrorLog.Clear();
+		}
+
+		protected static string StubFile(string name)
+		{
+			return Microsoft.HomeServer.StubFiles.PathOf(name);
+		}
+
+		protected static bool WaitFor(Func<bool> condition, int milliseconds = 10000)
+		{
+			DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+			while (!condition() && DateTime.Now < end)
+				Thread.Sleep(50);
+			return condition();
+		}
+	}
+
+	/// <summary>
+	/// A minimal SMTP server on 127.0.0.1 that keeps the DATA of each mail it receives.
+	/// </summary>
+	public sealed class SmtpSink : IDisposable
+	{
+		private readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
+		public readonly List<string> Messages = new List<string>();
+
+		public SmtpSink()
+		{
+			_listener.Start();
+			new Thread(Serve) { IsBackground = true }.Start();
+		}
+
+		public int Port
+		{
+			get { return ((IPEndPoint)_listener.LocalEndpoint).Port; }
+		}
+
+		private void Serve()
+		{
+			try
+			{
+				while (true)
+				{
+					using (TcpClient client = _listener.AcceptTcpClient())
+					using (NetworkStream stream = client.GetStream())
+					using (StreamReader reader = new StreamReader(stream, Encoding.ASCII))
+					using (StreamWriter writer = new StreamWriter(stream, Encoding.ASCII) { AutoFlush = true, NewLine = "\r\n" })
+					{
+						writer.WriteLine("220 localhost");
+						string line;
+						while ((line = reader.ReadLine()) != null)
+						{
+							string command = line.ToUpperInvariant();
+							if (command.StartsWith("DATA"))
+							{
+								writer.WriteLine("354 go on");
+								StringBuilder data = new StringBuilder();
+								while ((line = reader.ReadLine()) != null && line != ".")
+									data.AppendLine(line);
+								lock (Messages)
+									Messages.Add(data.ToString());
+								writer.WriteLine("250 queued");
+							}
+							else if (command.StartsWith("QUIT"))
+							{
+								writer.WriteLine("221 bye");
+								break;
+							}
+							else
+								writer.WriteLine("250 ok");
+						}
+					}
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		public void Dispose()
+		{
+			_listener.Stop();
+		}
+	}
+}
