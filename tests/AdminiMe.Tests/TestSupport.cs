@@ -19,12 +19,23 @@ namespace AdminiMe.Tests
 	{
 		protected RegistryTest()
 		{
-			Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\TelraRen\AdminiMe", false);
+			using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\TelraRen\AdminiMe"))
+				ClearValues(key);
 			string stubs = Path.Combine(Path.GetTempPath(), "adminime-tests");
 			if (Directory.Exists(stubs))
 				Directory.Delete(stubs, true);
 			Environment.SetEnvironmentVariable("HOMESERVER_STUBS", stubs);
 			TelraRen.AdminiMe.ErrorLog.Clear();
+		}
+
+		// Mono keeps open keys cached, so the keys stay and only their values go.
+		private static void ClearValues(RegistryKey key)
+		{
+			foreach (string name in key.GetValueNames())
+				key.DeleteValue(name);
+			foreach (string name in key.GetSubKeyNames())
+				using (RegistryKey subKey = key.OpenSubKey(name, true))
+					ClearValues(subKey);
 		}
 
 		protected static string StubFile(string name)

@@ -89,6 +89,9 @@ namespace TelraRen.Statistics
                         // discarded before the real read.
                         _PerfCounter.NextValue();
                         oldTicks = TimeSpan.FromSeconds((double)_PerfCounter.NextValue());
+                        // Mono has the counter but always reads 0; the tick count is used then.
+                        if (oldTicks == TimeSpan.Zero)
+                            oldTicks = TimeSpan.FromMilliseconds((double)Environment.TickCount);
                     }
                     else
                     {

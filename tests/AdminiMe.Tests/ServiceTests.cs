@@ -1,0 +1,128 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using TelraRen.AdminiMe;
+using TelraRen.AdminiMe.ServerService;
+using TelraRen.Statistics;
+using Xunit;
+
+namespace AdminiMe.Tests
+{
+	/// <summary>
+	/// The service as its host drives it.
+	/// </summary>
+	internal class HostedService : ServerStatsService
+	{
+		public void Start() { OnStart(new string[0]); }
+		public new void Stop() { OnStop(); }
+
+		public AdminiMeAnalyzer Analyzer
+		{
+			get { return (AdminiMeAnalyzer)typeof(ServerStatsService).GetField("m_AdminiMeAnalyzer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this); }
+		}
+	}
+
+	public class ServiceTests : RegistryTest
+	{
+		private static string PowerRequests()
+		{
+			string path = StubFile(WindowsPower.NativeMethods.LogFile);
+			return File.Exists(path) ? File.ReadAllText(path) : string.Empty;
+		}
+
+		[Fact]
+		public void StartAndStopAreCountedInTheRegistry()
+		{
+			HostedService service = new HostedService();
+			service.Start();
+			Assert.Equal(1, RegistryUtilities.RegistryReadInt32TelraRen("Stats", "Starts", 0));
+			System.Threading.Thread.Sleep(100);
+			service.Stop();
+
+			Assert.True((DateTime.Now - RegistryUtilities.RegistryReadDateTimeTelraRen("Stats", "LastStop")).TotalMinutes < 1);
+			Assert.True(RegistryUtilities.RegistryReadTimeSpanTelraRen("Stats", "TotalUptime") > TimeSpan.Zero);
+		}
+
+		[Fact]
+		public void DiskOverQuotaIsLoggedOnceAndMailedAtTheReportInterval()
+		{
+			using (SmtpSink smtp = new SmtpSink())
+			{
+				GlobalSettings.UseMail = true;
+				GlobalSettings.MailServer = "127.0.0.1";
+				GlobalSettings.MailPort = smtp.Port;
+				GlobalSettings.MailFrom = "server@home.test";
+				GlobalSettings.MailTo = "admin@home.test";
+				GlobalSettings.ReporterInterval = 1;
+				GlobalSettings.AnalysisInterval = 10;
+				HostedService service = new HostedService();
+				service.Start();
+				foreach (string volume in service.Analyzer.DiskVolumes)
+					GlobalSettings.SetDriveQuota(volume.Length > 1 ? volume.TrimEnd('/', '\\') : volume, 0);
+				GlobalSettings.SetDriveQuota(service.Analyzer.PhysicalDisks.SelectMany(d => d.DiskVolumes).First(v => v.Used > 0).DriveLetter, 1);
+
+				Assert.True(WaitFor(() => smtp.Messages.Count > 0, 75000));
+				service.Stop();
+
+				Assert.Contains("There where 1 problems reported", smtp.Messages[0]);
+				Assert.Single(ErrorLog.Load().Errors.Cast<AMError>(), e => e.Id == "HDD02");
+			}
+		}
+
+		[Fact]
+		public void SafetyActionsReachThePowerFunctions()
+		{
+			RegistryUtilities.RegistryWriteTelraRen(@"Safety\CPU01", "Action", 1);
+			RegistryUtilities.RegistryWriteTelraRen(@"Safety\CPU02", "Action", 2);
+			RegistryUtilities.RegistryWriteTelraRen(@"Safety\MEM01", "Action", 3);
+			HostedService service = new HostedService();
+			service.Start();
+			AdminiMeAnalyzer analyzer = service.Analyzer;
+			DateTime now = DateTime.Now;
+
+			analyzer.ProcessorAnalyzer.Analyze(new[] { 99 }, new[] { 95 }, now);
+			analyzer.ProcessorAnalyzer.Analyze(new[] { 99 }, new[] { 95 }, now.AddMinutes(5));
+			Assert.Contains("ExitWindowsEx flags=0xC", PowerRequests());
+			Assert.Contains("ExitWindowsEx flags=0x6", PowerRequests());
+
+			analyzer.MemoryAnalyzer.Analyze(95, now);
+			analyzer.MemoryAnalyzer.Analyze(95, now.AddMinutes(5));
+			Assert.Contains("SetSuspendState hibernate=False", PowerRequests());
+			service.Stop();
+		}
+
+		[Fact]
+		public void RulesRaiseOnlyWhenOverTheirThresholdForTheirTimeSpan()
+		{
+			GlobalSettings.CpuThresHold = 80;
+			GlobalSettings.CpuThresHoldTimeSpan = 5;
+			GlobalSettings.DownloadQuota = 10240000;
+			GlobalSettings.DownloadQuotaPeriod = 0;
+			AdminiMeAnalyzer analyzer = new AdminiMeAnalyzer("test", AdminiMeModule.Service);
+			analyzer.Initialize(true);
+			var raised = new System.Collections.Generic.List<string>();
+			analyzer.OnError += delegate(AMError error) { raised.Add(error.Id); };
+			DateTime now = new DateTime(2026, 12, 14, 10, 0, 0);
+
+			analyzer.ProcessorAnalyzer.Analyze(new[] { 90 }, new[] { -1 }, now);
+			analyzer.ProcessorAnalyzer.Analyze(new[] { 90 }, new[] { -1 }, now.AddMinutes(4));
+			analyzer.ProcessorAnalyzer.Analyze(new[] { 50 }, new[] { -1 }, now.AddMinutes(5));
+			analyzer.ProcessorAnalyzer.Analyze(new[] { 90 }, new[] { -1 }, now.AddMinutes(6));
+			Assert.Empty(raised);
+			analyzer.ProcessorAnalyzer.Analyze(new[] { 90 }, new[] { -1 }, now.AddMinutes(11));
+			analyzer.ProcessorAnalyzer.Analyze(new[] { 90 }, new[] { -1 }, now.AddMinutes(12));
+			Assert.Equal(new[] { "CPU01" }, raised);
+
+			analyzer.NetworkAnalyzer.Analyze(1000000, 0, now);
+			analyzer.NetworkAnalyzer.Analyze(9000000, 0, now.AddSeconds(10));
+			Assert.Equal(781, analyzer.NetworkAnalyzer.DownloadSpeed);
+			Assert.Single(raised);
+			analyzer.NetworkAnalyzer.Analyze(13000000, 0, now.AddSeconds(20));
+			Assert.Equal("NAN01", raised.Last());
+			// A new hour starts a new quota period.
+			analyzer.NetworkAnalyzer.Analyze(14000000, 0, now.AddHours(1));
+			Assert.Equal(2, raised.Count);
+		}
+	}
+}
