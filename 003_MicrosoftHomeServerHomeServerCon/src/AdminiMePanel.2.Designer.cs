@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using TelraRen.AdminiMe.Managers.Configuration;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.ServiceProcess;
@@ -9,8 +8,6 @@ using Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties;
 using Microsoft.HomeServer.Extensibility;
 using Microsoft.HomeServer.Controls;
 using System;
-using ASoft;
-using TelraRen.AdminiMe.Logic;
 
 namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
 {
@@ -22,7 +19,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             // toolTip1
             // 
-            toolTip1.SetToolTip( this.NetworkSettingsGroupbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh );
+            toolTip1.SetToolTip( this.NetworkSettingsGroupbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh );
 
             // 
             // UploadQuotaPerdiodCombobox
@@ -35,7 +32,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
 			resources.GetString("UploadQuotaPerdiodCombobox.Items"),
 			resources.GetString("UploadQuotaPerdiodCombobox.Items1")} );
             UploadQuotaPerdiodCombobox.Name = "UploadQuotaPerdiodCombobox";
-            toolTip1.SetToolTip( this.UploadQuotaPerdiodCombobox , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh );
+            toolTip1.SetToolTip( this.UploadQuotaPerdiodCombobox , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh );
             UploadQuotaPerdiodCombobox.SelectedIndexChanged += new System.EventHandler( UploadQuotaPerdiodCombobox_SelectedIndexChanged );
             // 
             // DownloadQuotaPerdiodCombobox
@@ -48,24 +45,24 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
 			resources.GetString("DownloadQuotaPerdiodCombobox.Items"),
 			resources.GetString("DownloadQuotaPerdiodCombobox.Items1")} );
             DownloadQuotaPerdiodCombobox.Name = "DownloadQuotaPerdiodCombobox";
-            toolTip1.SetToolTip( this.DownloadQuotaPerdiodCombobox , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh );
+            toolTip1.SetToolTip( this.DownloadQuotaPerdiodCombobox , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh );
             DownloadQuotaPerdiodCombobox.SelectedIndexChanged += new System.EventHandler( DownloadQuotaPerdiodCombobox_SelectedIndexChanged );
             // 
-            // asoftLabel14
+            // telrarenLabel14
             // 
-            resources.ApplyResources( this.asoftLabel14 , "asoftLabel14" );
-            asoftLabel14.ForeColor = System.Drawing.Color.FromArgb( 127 , 157 , 185 );
-            asoftLabel14.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
-            asoftLabel14.Name = "asoftLabel14";
-            toolTip1.SetToolTip( this.asoftLabel14 , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh );
+            resources.ApplyResources( this.telrarenLabel14 , "telrarenLabel14" );
+            telrarenLabel14.ForeColor = System.Drawing.Color.FromArgb( 127 , 157 , 185 );
+            telrarenLabel14.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
+            telrarenLabel14.Name = "telrarenLabel14";
+            toolTip1.SetToolTip( this.telrarenLabel14 , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh );
             // 
-            // asoftLabel15
+            // telrarenLabel15
             // 
-            resources.ApplyResources( this.asoftLabel15 , "asoftLabel15" );
-            asoftLabel15.ForeColor = System.Drawing.Color.FromArgb( 127 , 157 , 185 );
-            asoftLabel15.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
-            asoftLabel15.Name = "asoftLabel15";
-            toolTip1.SetToolTip( this.asoftLabel15 , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh );
+            resources.ApplyResources( this.telrarenLabel15 , "telrarenLabel15" );
+            telrarenLabel15.ForeColor = System.Drawing.Color.FromArgb( 127 , 157 , 185 );
+            telrarenLabel15.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
+            telrarenLabel15.Name = "telrarenLabel15";
+            toolTip1.SetToolTip( this.telrarenLabel15 , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh );
             // 
             // UploadQuotaNumericUpDown
             // 
@@ -82,7 +79,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
 			0,
 			0} );
             UploadQuotaNumericUpDown.Name = "UploadQuotaNumericUpDown";
-            toolTip1.SetToolTip( this.UploadQuotaNumericUpDown , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh );
+            toolTip1.SetToolTip( this.UploadQuotaNumericUpDown , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh );
             UploadQuotaNumericUpDown.Value = new decimal( new int[ ] {
 			1,
 			0,
@@ -90,21 +87,21 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
 			0} );
             UploadQuotaNumericUpDown.ValueChanged += new System.EventHandler( UploadQuotaNumericUpDown_ValueChanged );
             // 
-            // asoftLabel12
+            // telrarenLabel12
             // 
-            resources.ApplyResources( this.asoftLabel12 , "asoftLabel12" );
-            asoftLabel12.ForeColor = System.Drawing.Color.FromArgb( 127 , 157 , 185 );
-            asoftLabel12.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
-            asoftLabel12.Name = "asoftLabel12";
-            toolTip1.SetToolTip( this.asoftLabel12 , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh );
+            resources.ApplyResources( this.telrarenLabel12 , "telrarenLabel12" );
+            telrarenLabel12.ForeColor = System.Drawing.Color.FromArgb( 127 , 157 , 185 );
+            telrarenLabel12.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
+            telrarenLabel12.Name = "telrarenLabel12";
+            toolTip1.SetToolTip( this.telrarenLabel12 , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh );
             // 
-            // asoftLabel13
+            // telrarenLabel13
             // 
-            resources.ApplyResources( this.asoftLabel13 , "asoftLabel13" );
-            asoftLabel13.ForeColor = System.Drawing.Color.FromArgb( 127 , 157 , 185 );
-            asoftLabel13.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
-            asoftLabel13.Name = "asoftLabel13";
-            toolTip1.SetToolTip( this.asoftLabel13 , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh );
+            resources.ApplyResources( this.telrarenLabel13 , "telrarenLabel13" );
+            telrarenLabel13.ForeColor = System.Drawing.Color.FromArgb( 127 , 157 , 185 );
+            telrarenLabel13.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
+            telrarenLabel13.Name = "telrarenLabel13";
+            toolTip1.SetToolTip( this.telrarenLabel13 , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh );
             // 
             // DownloadQuotaNumericUpDown
             // 
@@ -121,7 +118,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
 			0,
 			0} );
             DownloadQuotaNumericUpDown.Name = "DownloadQuotaNumericUpDown";
-            toolTip1.SetToolTip( this.DownloadQuotaNumericUpDown , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh );
+            toolTip1.SetToolTip( this.DownloadQuotaNumericUpDown , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh );
             DownloadQuotaNumericUpDown.Value = new decimal( new int[ ] {
 			1,
 			0,
@@ -142,7 +139,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.Controls.Add( this.MainConsoleToolBar );
             this.Controls.Add( this.MainTabPage );
             this.Name = "AdminiMePanel";
-            toolTip1.SetToolTip( this , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh );
+            toolTip1.SetToolTip( this , global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh );
             Load += new System.EventHandler( this.MainTab_Load );
             this.UptimeTreshHoldNumericUpDown.EndInit();
             this.ReportIntervalNumericUpDown.EndInit();
@@ -162,8 +159,8 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.MainTabPage.ResumeLayout( false );
             ServerTabPage.ResumeLayout( false );
             ServerTabPage.PerformLayout();
-            asoftGroupBox1.ResumeLayout( false );
-            asoftGroupBox1.PerformLayout();
+            telrarenGroupBox1.ResumeLayout( false );
+            telrarenGroupBox1.PerformLayout();
             CpuTemperatureGroupbox.ResumeLayout( false );
             CpuTemperatureGroupbox.PerformLayout();
             ( (System.ComponentModel.ISupportInitialize)( this.pictureBox6 ) ).EndInit();
@@ -179,12 +176,12 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             ExtraTabPage.ResumeLayout( false );
             StatisticsGroupbox.ResumeLayout( false );
             StatisticsGroupbox.PerformLayout();
-            asoftGroupBox3.ResumeLayout( false );
-            asoftGroupBox3.PerformLayout();
-            asoftGroupBox2.ResumeLayout( false );
-            asoftGroupBox2.PerformLayout();
-            asoftGroupBox4.ResumeLayout( false );
-            asoftGroupBox4.PerformLayout();
+            telrarenGroupBox3.ResumeLayout( false );
+            telrarenGroupBox3.PerformLayout();
+            telrarenGroupBox2.ResumeLayout( false );
+            telrarenGroupBox2.PerformLayout();
+            telrarenGroupBox4.ResumeLayout( false );
+            telrarenGroupBox4.PerformLayout();
             this.CPUTemperatureMinutesNumericUpDown.EndInit();
             this.CPUTemperatureNumericUpDown.EndInit();
             this.MemoryMinutesNumericUpDown.EndInit();

@@ -8,11 +8,6 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
     using System.Text;
     using System.Windows.Forms;
     using Microsoft.HomeServer.Controls;
-    using Microsoft.HomeServer.ControlPanel.Common.Diagnostics;
-    using Microsoft.HomeServer.ControlPanel.Common.Utilities;
-    using Microsoft.HomeServer.ControlPanel.Core.Diagnostics;
-    using Microsoft.HomeServer.ControlPanel.Layout;
-    using Microsoft.HomeServer.ControlPanel.UI.Panels;
     using Microsoft.HomeServer.Extensibility;
     using Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe;
     using TelraRen.Statistics;
@@ -182,7 +177,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                         ShortcutsListBox.Items.Add(shortcut);
                     }
                     // Index 1 of the combo is Fahrenheit and index 0 covers every other format.
-                    if (GlobalSettings.TemperatureFormat == TemperatureFormat.FahrenHeit) TemperatureFormatComboBox.SelectedIndex = 1;
+                    if (GlobalSettings.TemperatureFormat == TemperatureFormat.Fahrenheit) TemperatureFormatComboBox.SelectedIndex = 1;
                     else TemperatureFormatComboBox.SelectedIndex = 0;
 
                     PowerConsumptionNumericUpDown.Value = GlobalSettings.PowerConsumption;
@@ -276,7 +271,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             try
             {
                 GlobalSettings.CpuThresHold = CpuTreshHoldNumericUpDown.Value;
-                _SetAnalyzerStatus(AnalyzerType.Cpu);
+                _SetAnalyzerStatus(AnalyzerType.ProcessorAnalyzer);
             }
             catch (Exception ex)
             {
@@ -297,7 +292,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             try
             {
                 GlobalSettings.MemoryThresHold = MemoryTreshHoldNumericUpDown.Value;
-                _SetAnalyzerStatus(AnalyzerType.OSMemory);
+                _SetAnalyzerStatus(AnalyzerType.MemoryAnalyzer);
             }
             catch (Exception ex)
             {
@@ -320,7 +315,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             {
                 // The decimal is truncated to whole days. For example 2.7 is stored as 2 days.
                 GlobalSettings.UpTimeThresHold = new TimeSpan((int)UptimeTreshHoldNumericUpDown.Value, 0, 0, 0); ;
-                _SetAnalyzerStatus(AnalyzerType.Uptime);
+                _SetAnalyzerStatus(AnalyzerType.System);
             }
             catch (Exception ex)
             {
@@ -376,7 +371,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             try
             {
                 GlobalSettings.CpuThresHoldTimeSpan = CpuTreshHoldTimeSpanNumericUpDown.Value;
-                _SetAnalyzerStatus(AnalyzerType.Cpu);
+                _SetAnalyzerStatus(AnalyzerType.ProcessorAnalyzer);
             }
             catch (Exception ex)
             {
@@ -401,7 +396,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                 // fraction is dropped before multiplying, and the product is computed in long. For
                 // example 2 becomes 2147483648 bytes.
                 GlobalSettings.DownloadQuota = (long)DownloadQuotaNumericUpDown.Value * 1024 * 1024 * 1024;
-                _SetAnalyzerStatus(AnalyzerType.Traffic);
+                _SetAnalyzerStatus(AnalyzerType.NetworkAnalyzer);
             }
             catch (Exception ex)
             {
@@ -424,7 +419,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                 // Here the whole decimal product is cast, so a fractional gigabyte value keeps its
                 // fraction in bytes. The download handler drops it instead.
                 GlobalSettings.UploadQuota = (long)(UploadQuotaNumericUpDown.Value * 1024 * 1024 * 1024);
-                _SetAnalyzerStatus(AnalyzerType.Traffic);
+                _SetAnalyzerStatus(AnalyzerType.NetworkAnalyzer);
             }
             catch (Exception ex)
             {
@@ -449,7 +444,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
 
                 GlobalSettings.AnalysisInterval = value;
                 // A change to the analysis interval restarts the Uptime analyzer.
-                _SetAnalyzerStatus(AnalyzerType.Uptime);
+                _SetAnalyzerStatus(AnalyzerType.System);
 
                 // Each timer is stopped before its Interval changes and started again afterwards.
                 // This handler can run before the timers are created, so both are checked for

@@ -9,7 +9,6 @@ using System.Text;
 
 // AdminiMe
 using TelraRen.Statistics;
-using TelraRen.Controls;
 using TelraRen.AdminiMe;
 using TelraRen.AdminiMe.Controls;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Microsoft.HomeServer.Controls;
 using TelraRen.AdminiMe;
-using A3.Utilities.UI;
 using System.IO;
 using Microsoft.Win32;
 using TelraRen.Statistics;
@@ -217,7 +216,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             try
             {
                 GlobalSettings.AutoShutdownTimeSpan = AutoShutdownTimeSpanNumericUpDown.Value;
-                _SetAnalyzerStatus(AnalyzerType.ShutdownAnalyzer);
+                _SetAnalyzerStatus(AnalyzerType.System);
             }
             catch (Exception ex)
             {
@@ -630,7 +629,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             {
                 // The decimal value is truncated toward zero when it is stored as an int.
                 GlobalSettings.ReporterInterval = (int)ReportIntervalNumericUpDown.Value;
-                _SetAnalyzerStatus(AnalyzerType.ShutdownAnalyzer);
+                _SetAnalyzerStatus(AnalyzerType.System);
             }
             catch (Exception ex)
             {

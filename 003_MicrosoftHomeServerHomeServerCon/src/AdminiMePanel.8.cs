@@ -4,7 +4,6 @@ using TelraRen.AdminiMe;
 using Microsoft.HomeServer.Controls;
 using System.ServiceProcess;
 using System.Collections.Generic;
-using TelraRen.AdminiMe.Engine;
 
 namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
 {

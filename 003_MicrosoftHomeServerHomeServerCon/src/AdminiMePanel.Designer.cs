@@ -71,7 +71,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.RemoveEventIdButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.RemoveEventIdButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.RemoveEventIdButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.RemoveEventIdButton.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.RemoveEventIdButton.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.RemoveEventIdButton.IsHovered = false;
             this.RemoveEventIdButton.IsPressed = false;
             this.RemoveEventIdButton.Margins = 0;
@@ -100,7 +100,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.AddEventIdButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.AddEventIdButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.AddEventIdButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.AddEventIdButton.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.AddEventIdButton.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.AddEventIdButton.IsHovered = false;
             this.AddEventIdButton.IsPressed = false;
             this.AddEventIdButton.Margins = 0;
@@ -115,7 +115,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             resources.ApplyResources(this.MonitorWebSitesCheckbox, "MonitorWebSitesCheckbox");
             this.MonitorWebSitesCheckbox.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.MonitorWebSitesCheckbox.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.MonitorWebSitesCheckbox.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.MonitorWebSitesCheckbox.Name = "MonitorWebSitesCheckbox";
             this.toolTip1.SetToolTip(this.MonitorWebSitesCheckbox, resources.GetString("MonitorWebSitesCheckbox.ToolTip"));
             this.MonitorWebSitesCheckbox.UseVisualStyleBackColor = true;
@@ -148,7 +148,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             resources.ApplyResources(this.TotalUptimeLabel, "TotalUptimeLabel");
             this.TotalUptimeLabel.ForeColor = System.Drawing.Color.Black;
-            this.TotalUptimeLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.TotalUptimeLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.TotalUptimeLabel.Name = "TotalUptimeLabel";
             this.toolTip1.SetToolTip(this.TotalUptimeLabel, resources.GetString("TotalUptimeLabel.ToolTip"));
             // 
@@ -156,7 +156,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             resources.ApplyResources(this.NumberOfStartsLabel, "NumberOfStartsLabel");
             this.NumberOfStartsLabel.ForeColor = System.Drawing.Color.Black;
-            this.NumberOfStartsLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.NumberOfStartsLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.NumberOfStartsLabel.Name = "NumberOfStartsLabel";
             this.toolTip1.SetToolTip(this.NumberOfStartsLabel, resources.GetString("NumberOfStartsLabel.ToolTip"));
             // 
@@ -164,7 +164,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             resources.ApplyResources(this.LongestUptimeLabel, "LongestUptimeLabel");
             this.LongestUptimeLabel.ForeColor = System.Drawing.Color.Black;
-            this.LongestUptimeLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.LongestUptimeLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.LongestUptimeLabel.Name = "LongestUptimeLabel";
             this.toolTip1.SetToolTip(this.LongestUptimeLabel, resources.GetString("LongestUptimeLabel.ToolTip"));
             // 
@@ -172,7 +172,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             resources.ApplyResources(this.LastStartLabel, "LastStartLabel");
             this.LastStartLabel.ForeColor = System.Drawing.Color.Black;
-            this.LastStartLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.LastStartLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.LastStartLabel.Name = "LastStartLabel";
             this.toolTip1.SetToolTip(this.LastStartLabel, resources.GetString("LastStartLabel.ToolTip"));
             // 
@@ -180,7 +180,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             resources.ApplyResources(this.FirstStartLabel, "FirstStartLabel");
             this.FirstStartLabel.ForeColor = System.Drawing.Color.Black;
-            this.FirstStartLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.FirstStartLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.FirstStartLabel.Name = "FirstStartLabel";
             this.toolTip1.SetToolTip(this.FirstStartLabel, resources.GetString("FirstStartLabel.ToolTip"));
             // 
@@ -188,7 +188,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             resources.ApplyResources(this.CurrentTimeLabel, "CurrentTimeLabel");
             this.CurrentTimeLabel.ForeColor = System.Drawing.Color.Black;
-            this.CurrentTimeLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.CurrentTimeLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.CurrentTimeLabel.Name = "CurrentTimeLabel";
             this.toolTip1.SetToolTip(this.CurrentTimeLabel, resources.GetString("CurrentTimeLabel.ToolTip"));
             // 
@@ -196,7 +196,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             resources.ApplyResources(this.SystemUptimeLabel, "SystemUptimeLabel");
             this.SystemUptimeLabel.ForeColor = System.Drawing.Color.Black;
-            this.SystemUptimeLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.SystemUptimeLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.SystemUptimeLabel.Name = "SystemUptimeLabel";
             this.toolTip1.SetToolTip(this.SystemUptimeLabel, resources.GetString("SystemUptimeLabel.ToolTip"));
             // 
@@ -224,7 +224,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.MainConsoleToolBar.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
             this.MainConsoleToolBar.Name = "MainConsoleToolBar";
             this.MainConsoleToolBar.RenderMode = System.Windows.Forms.ToolStripRenderMode.Professional;
-            this.toolTip1.SetToolTip(this.MainConsoleToolBar, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.MainConsoleToolBar, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // ShortcutsDropDownButton
             // 
@@ -278,7 +278,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.ShutDownButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.ShutDownButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.ShutDownButton.Name = "ShutDownButton";
-            this.ShutDownButton.Text = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.ShutDownButton.Text = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.ShutDownButton.Click += new System.EventHandler(this.ShutdownButton_Click);
             // 
             // toolStripSeparator2
@@ -295,7 +295,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.DisableAnimationButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.DisableAnimationButton.Image = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.audiodev_304;
             this.DisableAnimationButton.Name = "DisableAnimationButton";
-            this.DisableAnimationButton.Text = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.DisableAnimationButton.Text = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.DisableAnimationButton.Click += new System.EventHandler(this.DisableAnimationButton_Click);
             // 
             // DesktopButton
@@ -304,7 +304,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.DesktopButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.DesktopButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.DesktopButton.Name = "DesktopButton";
-            this.DesktopButton.Text = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.DesktopButton.Text = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.DesktopButton.Click += new System.EventHandler(this.ControlPanelToolStripMenuItem_Click);
             // 
             // RemoteDesktopButton
@@ -313,7 +313,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.RemoteDesktopButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.RemoteDesktopButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.RemoteDesktopButton.Name = "RemoteDesktopButton";
-            this.RemoteDesktopButton.Text = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.RemoteDesktopButton.Text = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.RemoteDesktopButton.Click += new System.EventHandler(this.ControlPanelToolStripMenuItem_Click);
             // 
             // TaskManagerButton
@@ -322,7 +322,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.TaskManagerButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.TaskManagerButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.TaskManagerButton.Name = "TaskManagerButton";
-            this.TaskManagerButton.Text = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.TaskManagerButton.Text = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.TaskManagerButton.Click += new System.EventHandler(this.ControlPanelToolStripMenuItem_Click);
             // 
             // EventViewerButton
@@ -331,7 +331,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.EventViewerButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.EventViewerButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.EventViewerButton.Name = "EventViewerButton";
-            this.EventViewerButton.Text = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.EventViewerButton.Text = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.EventViewerButton.Click += new System.EventHandler(this.ControlPanelToolStripMenuItem_Click);
             // 
             // PerformanceMonitorButton
@@ -340,7 +340,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.PerformanceMonitorButton.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.PerformanceMonitorButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.PerformanceMonitorButton.Name = "PerformanceMonitorButton";
-            this.PerformanceMonitorButton.Text = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.PerformanceMonitorButton.Text = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.PerformanceMonitorButton.Click += new System.EventHandler(this.ControlPanelToolStripMenuItem_Click);
             // 
             // toolStripSeparator3
@@ -384,7 +384,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.MainTabPage.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
             this.MainTabPage.Name = "MainTabPage";
             this.MainTabPage.SelectedIndex = 0;
-            this.toolTip1.SetToolTip(this.MainTabPage, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.MainTabPage, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             this.MainTabPage.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.MainTabPage_DrawItem);
             this.MainTabPage.SelectedIndexChanged += new System.EventHandler(this.MainTabPage_SelectedIndexChanged);
             // 
@@ -392,10 +392,10 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             resources.ApplyResources(this.ServerTabPage, "ServerTabPage");
             this.ServerTabPage.BackColor = System.Drawing.Color.White;
-            this.ServerTabPage.Controls.Add(this.asoftGroupBox1);
+            this.ServerTabPage.Controls.Add(this.telrarenGroupBox1);
             this.ServerTabPage.Controls.Add(this.CpuTemperatureGroupbox);
             this.ServerTabPage.Controls.Add(this.CurrentTimeLabel);
-            this.ServerTabPage.Controls.Add(this.asoftLabel21);
+            this.ServerTabPage.Controls.Add(this.telrarenLabel21);
             this.ServerTabPage.Controls.Add(this.SystemUptimeLabel);
             this.ServerTabPage.Controls.Add(this.label1);
             this.ServerTabPage.Controls.Add(this.pictureBox6);
@@ -404,26 +404,26 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.ServerTabPage.Controls.Add(this.DiskGroupBox);
             this.ServerTabPage.Controls.Add(this.RunBrowseButton);
             this.ServerTabPage.Controls.Add(this.NetworkGroupbox);
-            this.ServerTabPage.Controls.Add(this.asoftLabel22);
+            this.ServerTabPage.Controls.Add(this.telrarenLabel22);
             this.ServerTabPage.Controls.Add(this.MemoryGroupbox);
             this.ServerTabPage.Controls.Add(this.CpuGroupbox);
-            this.ServerTabPage.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.ServerTabPage.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.ServerTabPage.Name = "ServerTabPage";
-            this.toolTip1.SetToolTip(this.ServerTabPage, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
-            this.ServerTabPage.ToolTipText = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.toolTip1.SetToolTip(this.ServerTabPage, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
+            this.ServerTabPage.ToolTipText = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.ServerTabPage.UseVisualStyleBackColor = true;
             // 
-            // asoftGroupBox1
+            // telrarenGroupBox1
             // 
-            resources.ApplyResources(this.asoftGroupBox1, "asoftGroupBox1");
-            this.asoftGroupBox1.Controls.Add(this.TopCpuConsumersListbox);
-            this.asoftGroupBox1.Controls.Add(this.TopMemoryConsumersListbox);
-            this.asoftGroupBox1.Controls.Add(this.asoftLabel50);
-            this.asoftGroupBox1.Controls.Add(this.asoftLabel54);
-            this.asoftGroupBox1.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.asoftGroupBox1.Name = "asoftGroupBox1";
-            this.asoftGroupBox1.TabStop = false;
-            this.toolTip1.SetToolTip(this.asoftGroupBox1, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            resources.ApplyResources(this.telrarenGroupBox1, "telrarenGroupBox1");
+            this.telrarenGroupBox1.Controls.Add(this.TopCpuConsumersListbox);
+            this.telrarenGroupBox1.Controls.Add(this.TopMemoryConsumersListbox);
+            this.telrarenGroupBox1.Controls.Add(this.telrarenLabel50);
+            this.telrarenGroupBox1.Controls.Add(this.telrarenLabel54);
+            this.telrarenGroupBox1.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.telrarenGroupBox1.Name = "telrarenGroupBox1";
+            this.telrarenGroupBox1.TabStop = false;
+            this.toolTip1.SetToolTip(this.telrarenGroupBox1, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // TopCpuConsumersListbox
             // 
@@ -436,7 +436,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             resources.GetString("TopCpuConsumersListbox.Items3"),
             resources.GetString("TopCpuConsumersListbox.Items4")});
             this.TopCpuConsumersListbox.Name = "TopCpuConsumersListbox";
-            this.toolTip1.SetToolTip(this.TopCpuConsumersListbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.TopCpuConsumersListbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // TopMemoryConsumersListbox
             // 
@@ -449,23 +449,23 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             resources.GetString("TopMemoryConsumersListbox.Items3"),
             resources.GetString("TopMemoryConsumersListbox.Items4")});
             this.TopMemoryConsumersListbox.Name = "TopMemoryConsumersListbox";
-            this.toolTip1.SetToolTip(this.TopMemoryConsumersListbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.TopMemoryConsumersListbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
-            // asoftLabel50
+            // telrarenLabel50
             // 
-            resources.ApplyResources(this.asoftLabel50, "asoftLabel50");
-            this.asoftLabel50.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.asoftLabel50.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
-            this.asoftLabel50.Name = "asoftLabel50";
-            this.toolTip1.SetToolTip(this.asoftLabel50, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            resources.ApplyResources(this.telrarenLabel50, "telrarenLabel50");
+            this.telrarenLabel50.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
+            this.telrarenLabel50.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
+            this.telrarenLabel50.Name = "telrarenLabel50";
+            this.toolTip1.SetToolTip(this.telrarenLabel50, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
-            // asoftLabel54
+            // telrarenLabel54
             // 
-            resources.ApplyResources(this.asoftLabel54, "asoftLabel54");
-            this.asoftLabel54.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.asoftLabel54.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
-            this.asoftLabel54.Name = "asoftLabel54";
-            this.toolTip1.SetToolTip(this.asoftLabel54, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            resources.ApplyResources(this.telrarenLabel54, "telrarenLabel54");
+            this.telrarenLabel54.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
+            this.telrarenLabel54.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
+            this.telrarenLabel54.Name = "telrarenLabel54";
+            this.toolTip1.SetToolTip(this.telrarenLabel54, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // CpuTemperatureGroupbox
             // 
@@ -480,39 +480,39 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.CpuTemperatureGroupbox.Controls.Add(this.CpuTemperatureMeter1);
             this.CpuTemperatureGroupbox.Name = "CpuTemperatureGroupbox";
             this.CpuTemperatureGroupbox.TabStop = false;
-            this.toolTip1.SetToolTip(this.CpuTemperatureGroupbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.CpuTemperatureGroupbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // CpuTemp4Label
             // 
             resources.ApplyResources(this.CpuTemp4Label, "CpuTemp4Label");
             this.CpuTemp4Label.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.CpuTemp4Label.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.CpuTemp4Label.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.CpuTemp4Label.Name = "CpuTemp4Label";
-            this.toolTip1.SetToolTip(this.CpuTemp4Label, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.CpuTemp4Label, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // CpuTemp3Label
             // 
             resources.ApplyResources(this.CpuTemp3Label, "CpuTemp3Label");
             this.CpuTemp3Label.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.CpuTemp3Label.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.CpuTemp3Label.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.CpuTemp3Label.Name = "CpuTemp3Label";
-            this.toolTip1.SetToolTip(this.CpuTemp3Label, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.CpuTemp3Label, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // CpuTemp2Label
             // 
             resources.ApplyResources(this.CpuTemp2Label, "CpuTemp2Label");
             this.CpuTemp2Label.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.CpuTemp2Label.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.CpuTemp2Label.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.CpuTemp2Label.Name = "CpuTemp2Label";
-            this.toolTip1.SetToolTip(this.CpuTemp2Label, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.CpuTemp2Label, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // CpuTemp1Label
             // 
             resources.ApplyResources(this.CpuTemp1Label, "CpuTemp1Label");
             this.CpuTemp1Label.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.CpuTemp1Label.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.CpuTemp1Label.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.CpuTemp1Label.Name = "CpuTemp1Label";
-            this.toolTip1.SetToolTip(this.CpuTemp1Label, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.CpuTemp1Label, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // CpuTemperatureMeter4
             // 
@@ -522,7 +522,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.CpuTemperatureMeter4.Maximum = 100;
             this.CpuTemperatureMeter4.MinimumSize = new System.Drawing.Size(100, 50);
             this.CpuTemperatureMeter4.Name = "CpuTemperatureMeter4";
-            this.toolTip1.SetToolTip(this.CpuTemperatureMeter4, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.CpuTemperatureMeter4, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // CpuTemperatureMeter3
             // 
@@ -532,7 +532,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.CpuTemperatureMeter3.Maximum = 100;
             this.CpuTemperatureMeter3.MinimumSize = new System.Drawing.Size(100, 50);
             this.CpuTemperatureMeter3.Name = "CpuTemperatureMeter3";
-            this.toolTip1.SetToolTip(this.CpuTemperatureMeter3, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.CpuTemperatureMeter3, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // CpuTemperatureMeter2
             // 
@@ -542,7 +542,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.CpuTemperatureMeter2.Maximum = 100;
             this.CpuTemperatureMeter2.MinimumSize = new System.Drawing.Size(100, 50);
             this.CpuTemperatureMeter2.Name = "CpuTemperatureMeter2";
-            this.toolTip1.SetToolTip(this.CpuTemperatureMeter2, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.CpuTemperatureMeter2, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // CpuTemperatureMeter1
             // 
@@ -552,23 +552,23 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.CpuTemperatureMeter1.Maximum = 100;
             this.CpuTemperatureMeter1.MinimumSize = new System.Drawing.Size(105, 86);
             this.CpuTemperatureMeter1.Name = "CpuTemperatureMeter1";
-            this.toolTip1.SetToolTip(this.CpuTemperatureMeter1, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.CpuTemperatureMeter1, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
-            // asoftLabel21
+            // telrarenLabel21
             // 
-            resources.ApplyResources(this.asoftLabel21, "asoftLabel21");
-            this.asoftLabel21.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.asoftLabel21.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
-            this.asoftLabel21.Name = "asoftLabel21";
-            this.toolTip1.SetToolTip(this.asoftLabel21, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            resources.ApplyResources(this.telrarenLabel21, "telrarenLabel21");
+            this.telrarenLabel21.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
+            this.telrarenLabel21.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
+            this.telrarenLabel21.Name = "telrarenLabel21";
+            this.toolTip1.SetToolTip(this.telrarenLabel21, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // label1
             // 
             resources.ApplyResources(this.label1, "label1");
             this.label1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.label1.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.label1.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.label1.Name = "label1";
-            this.toolTip1.SetToolTip(this.label1, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.label1, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // pictureBox6
             // 
@@ -576,7 +576,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.pictureBox6.Image = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.Harddisk;
             this.pictureBox6.Name = "pictureBox6";
             this.pictureBox6.TabStop = false;
-            this.toolTip1.SetToolTip(this.pictureBox6, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.pictureBox6, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // pictureBox5
             // 
@@ -584,51 +584,51 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.pictureBox5.Image = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.Cpu;
             this.pictureBox5.Name = "pictureBox5";
             this.pictureBox5.TabStop = false;
-            this.toolTip1.SetToolTip(this.pictureBox5, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.pictureBox5, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // DiskGroupBox
             // 
             resources.ApplyResources(this.DiskGroupBox, "DiskGroupBox");
             this.DiskGroupBox.Controls.Add(this.DiskLabelFree);
             this.DiskGroupBox.Controls.Add(this.DiskLabelUsed);
-            this.DiskGroupBox.Controls.Add(this.asoftLabel44);
-            this.DiskGroupBox.Controls.Add(this.asoftLabel43);
+            this.DiskGroupBox.Controls.Add(this.telrarenLabel44);
+            this.DiskGroupBox.Controls.Add(this.telrarenLabel43);
             this.DiskGroupBox.Controls.Add(this.DiskChart);
             this.DiskGroupBox.Name = "DiskGroupBox";
             this.DiskGroupBox.TabStop = false;
-            this.toolTip1.SetToolTip(this.DiskGroupBox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.DiskGroupBox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // DiskLabelFree
             // 
             resources.ApplyResources(this.DiskLabelFree, "DiskLabelFree");
             this.DiskLabelFree.ForeColor = System.Drawing.Color.Black;
-            this.DiskLabelFree.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.DiskLabelFree.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.DiskLabelFree.Name = "DiskLabelFree";
-            this.toolTip1.SetToolTip(this.DiskLabelFree, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.DiskLabelFree, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // DiskLabelUsed
             // 
             resources.ApplyResources(this.DiskLabelUsed, "DiskLabelUsed");
             this.DiskLabelUsed.ForeColor = System.Drawing.Color.Black;
-            this.DiskLabelUsed.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.DiskLabelUsed.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.DiskLabelUsed.Name = "DiskLabelUsed";
-            this.toolTip1.SetToolTip(this.DiskLabelUsed, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.DiskLabelUsed, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
-            // asoftLabel44
+            // telrarenLabel44
             // 
-            resources.ApplyResources(this.asoftLabel44, "asoftLabel44");
-            this.asoftLabel44.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.asoftLabel44.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
-            this.asoftLabel44.Name = "asoftLabel44";
-            this.toolTip1.SetToolTip(this.asoftLabel44, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            resources.ApplyResources(this.telrarenLabel44, "telrarenLabel44");
+            this.telrarenLabel44.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
+            this.telrarenLabel44.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
+            this.telrarenLabel44.Name = "telrarenLabel44";
+            this.toolTip1.SetToolTip(this.telrarenLabel44, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
-            // asoftLabel43
+            // telrarenLabel43
             // 
-            resources.ApplyResources(this.asoftLabel43, "asoftLabel43");
-            this.asoftLabel43.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.asoftLabel43.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
-            this.asoftLabel43.Name = "asoftLabel43";
-            this.toolTip1.SetToolTip(this.asoftLabel43, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            resources.ApplyResources(this.telrarenLabel43, "telrarenLabel43");
+            this.telrarenLabel43.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
+            this.telrarenLabel43.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
+            this.telrarenLabel43.Name = "telrarenLabel43";
+            this.toolTip1.SetToolTip(this.telrarenLabel43, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // DiskChart
             // 
@@ -636,7 +636,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.DiskChart.Name = "DiskChart";
             this.DiskChart.Title = null;
             this.DiskChart.TitleToolTip = null;
-            this.toolTip1.SetToolTip(this.DiskChart, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.DiskChart, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             this.DiskChart.ToolTipAddon = "Gb";
             // 
             // NetworkGroupbox
@@ -650,91 +650,91 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.NetworkGroupbox.Controls.Add(this.DownloadSpeedLabel);
             this.NetworkGroupbox.Name = "NetworkGroupbox";
             this.NetworkGroupbox.TabStop = false;
-            this.toolTip1.SetToolTip(this.NetworkGroupbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.NetworkGroupbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // Label9
             // 
             resources.ApplyResources(this.Label9, "Label9");
             this.Label9.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.Label9.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.Label9.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.Label9.Name = "Label9";
-            this.toolTip1.SetToolTip(this.Label9, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.Label9, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // Label8
             // 
             resources.ApplyResources(this.Label8, "Label8");
             this.Label8.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.Label8.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.Label8.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.Label8.Name = "Label8";
-            this.toolTip1.SetToolTip(this.Label8, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.Label8, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // UploadSpeedLabel
             // 
             resources.ApplyResources(this.UploadSpeedLabel, "UploadSpeedLabel");
             this.UploadSpeedLabel.ForeColor = System.Drawing.Color.Black;
-            this.UploadSpeedLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.UploadSpeedLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.UploadSpeedLabel.Name = "UploadSpeedLabel";
-            this.toolTip1.SetToolTip(this.UploadSpeedLabel, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.UploadSpeedLabel, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // DownloadSpeedLabel
             // 
             resources.ApplyResources(this.DownloadSpeedLabel, "DownloadSpeedLabel");
             this.DownloadSpeedLabel.ForeColor = System.Drawing.Color.Black;
-            this.DownloadSpeedLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.DownloadSpeedLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.DownloadSpeedLabel.Name = "DownloadSpeedLabel";
-            this.toolTip1.SetToolTip(this.DownloadSpeedLabel, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.DownloadSpeedLabel, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
-            // asoftLabel22
+            // telrarenLabel22
             // 
-            resources.ApplyResources(this.asoftLabel22, "asoftLabel22");
-            this.asoftLabel22.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.asoftLabel22.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
-            this.asoftLabel22.Name = "asoftLabel22";
-            this.toolTip1.SetToolTip(this.asoftLabel22, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            resources.ApplyResources(this.telrarenLabel22, "telrarenLabel22");
+            this.telrarenLabel22.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
+            this.telrarenLabel22.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
+            this.telrarenLabel22.Name = "telrarenLabel22";
+            this.toolTip1.SetToolTip(this.telrarenLabel22, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // MemoryGroupbox
             // 
             resources.ApplyResources(this.MemoryGroupbox, "MemoryGroupbox");
             this.MemoryGroupbox.Controls.Add(this.MemoryLabelFree);
             this.MemoryGroupbox.Controls.Add(this.MemoryLabelUsed);
-            this.MemoryGroupbox.Controls.Add(this.asoftLabel39);
-            this.MemoryGroupbox.Controls.Add(this.asoftLabel41);
+            this.MemoryGroupbox.Controls.Add(this.telrarenLabel39);
+            this.MemoryGroupbox.Controls.Add(this.telrarenLabel41);
             this.MemoryGroupbox.Controls.Add(this.MemoryChart);
             this.MemoryGroupbox.Name = "MemoryGroupbox";
             this.MemoryGroupbox.TabStop = false;
-            this.toolTip1.SetToolTip(this.MemoryGroupbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.MemoryGroupbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // MemoryLabelFree
             // 
             resources.ApplyResources(this.MemoryLabelFree, "MemoryLabelFree");
             this.MemoryLabelFree.ForeColor = System.Drawing.Color.Black;
-            this.MemoryLabelFree.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.MemoryLabelFree.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.MemoryLabelFree.Name = "MemoryLabelFree";
-            this.toolTip1.SetToolTip(this.MemoryLabelFree, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.MemoryLabelFree, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // MemoryLabelUsed
             // 
             resources.ApplyResources(this.MemoryLabelUsed, "MemoryLabelUsed");
             this.MemoryLabelUsed.ForeColor = System.Drawing.Color.Black;
-            this.MemoryLabelUsed.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.MemoryLabelUsed.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.MemoryLabelUsed.Name = "MemoryLabelUsed";
-            this.toolTip1.SetToolTip(this.MemoryLabelUsed, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.MemoryLabelUsed, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
-            // asoftLabel39
+            // telrarenLabel39
             // 
-            resources.ApplyResources(this.asoftLabel39, "asoftLabel39");
-            this.asoftLabel39.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.asoftLabel39.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
-            this.asoftLabel39.Name = "asoftLabel39";
-            this.toolTip1.SetToolTip(this.asoftLabel39, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            resources.ApplyResources(this.telrarenLabel39, "telrarenLabel39");
+            this.telrarenLabel39.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
+            this.telrarenLabel39.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
+            this.telrarenLabel39.Name = "telrarenLabel39";
+            this.toolTip1.SetToolTip(this.telrarenLabel39, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
-            // asoftLabel41
+            // telrarenLabel41
             // 
-            resources.ApplyResources(this.asoftLabel41, "asoftLabel41");
-            this.asoftLabel41.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.asoftLabel41.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
-            this.asoftLabel41.Name = "asoftLabel41";
-            this.toolTip1.SetToolTip(this.asoftLabel41, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            resources.ApplyResources(this.telrarenLabel41, "telrarenLabel41");
+            this.telrarenLabel41.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
+            this.telrarenLabel41.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
+            this.telrarenLabel41.Name = "telrarenLabel41";
+            this.toolTip1.SetToolTip(this.telrarenLabel41, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // MemoryChart
             // 
@@ -742,13 +742,13 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.MemoryChart.Name = "MemoryChart";
             this.MemoryChart.Title = null;
             this.MemoryChart.TitleToolTip = null;
-            this.toolTip1.SetToolTip(this.MemoryChart, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.MemoryChart, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             this.MemoryChart.ToolTipAddon = "Mb";
             // 
             // CpuGroupbox
             // 
             resources.ApplyResources(this.CpuGroupbox, "CpuGroupbox");
-            this.CpuGroupbox.Controls.Add(this.asoftLabel9);
+            this.CpuGroupbox.Controls.Add(this.telrarenLabel9);
             this.CpuGroupbox.Controls.Add(this.TemperatureCpuLabel);
             this.CpuGroupbox.Controls.Add(this.CpuView4);
             this.CpuGroupbox.Controls.Add(this.CpuView3);
@@ -761,65 +761,65 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.CpuGroupbox.Controls.Add(this.CpuLabel);
             this.CpuGroupbox.Name = "CpuGroupbox";
             this.CpuGroupbox.TabStop = false;
-            this.toolTip1.SetToolTip(this.CpuGroupbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.CpuGroupbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
-            // asoftLabel9
+            // telrarenLabel9
             // 
-            resources.ApplyResources(this.asoftLabel9, "asoftLabel9");
-            this.asoftLabel9.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.asoftLabel9.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
-            this.asoftLabel9.Name = "asoftLabel9";
-            this.toolTip1.SetToolTip(this.asoftLabel9, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            resources.ApplyResources(this.telrarenLabel9, "telrarenLabel9");
+            this.telrarenLabel9.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
+            this.telrarenLabel9.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
+            this.telrarenLabel9.Name = "telrarenLabel9";
+            this.toolTip1.SetToolTip(this.telrarenLabel9, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // TemperatureCpuLabel
             // 
             resources.ApplyResources(this.TemperatureCpuLabel, "TemperatureCpuLabel");
             this.TemperatureCpuLabel.ForeColor = System.Drawing.Color.Black;
-            this.TemperatureCpuLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.TemperatureCpuLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.TemperatureCpuLabel.Name = "TemperatureCpuLabel";
-            this.toolTip1.SetToolTip(this.TemperatureCpuLabel, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.TemperatureCpuLabel, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // label6
             // 
             resources.ApplyResources(this.label6, "label6");
             this.label6.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.label6.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.label6.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.label6.Name = "label6";
-            this.toolTip1.SetToolTip(this.label6, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.label6, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // label4
             // 
             resources.ApplyResources(this.label4, "label4");
             this.label4.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(127)))), ((int)(((byte)(157)))), ((int)(((byte)(185)))));
-            this.label4.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.label4.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.label4.Name = "label4";
-            this.toolTip1.SetToolTip(this.label4, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.label4, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // AverageCpuLabel
             // 
             resources.ApplyResources(this.AverageCpuLabel, "AverageCpuLabel");
             this.AverageCpuLabel.ForeColor = System.Drawing.Color.Black;
-            this.AverageCpuLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.AverageCpuLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.AverageCpuLabel.Name = "AverageCpuLabel";
-            this.toolTip1.SetToolTip(this.AverageCpuLabel, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.AverageCpuLabel, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // CpuLabel
             // 
             resources.ApplyResources(this.CpuLabel, "CpuLabel");
             this.CpuLabel.ForeColor = System.Drawing.Color.Black;
-            this.CpuLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.CpuLabel.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.CpuLabel.Name = "CpuLabel";
-            this.toolTip1.SetToolTip(this.CpuLabel, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.CpuLabel, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // ExtraTabPage
             // 
             resources.ApplyResources(this.ExtraTabPage, "ExtraTabPage");
             this.ExtraTabPage.BackColor = System.Drawing.Color.White;
             this.ExtraTabPage.Controls.Add(this.StatisticsGroupbox);
-            this.ExtraTabPage.Controls.Add(this.asoftGroupBox3);
-            this.ExtraTabPage.Controls.Add(this.asoftGroupBox2);
-            this.ExtraTabPage.Controls.Add(this.asoftGroupBox4);
-            this.ExtraTabPage.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.ExtraTabPage.Controls.Add(this.telrarenGroupBox3);
+            this.ExtraTabPage.Controls.Add(this.telrarenGroupBox2);
+            this.ExtraTabPage.Controls.Add(this.telrarenGroupBox4);
+            this.ExtraTabPage.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.ExtraTabPage.Name = "ExtraTabPage";
         }
     }

@@ -37,20 +37,20 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.TestMailButton = new Microsoft.HomeServer.Controls.QButton();
             this.UseSSLCheckbox = new System.Windows.Forms.CheckBox();
             this.UseAuthenticationCheckbox = new System.Windows.Forms.CheckBox();
-            this.UserAuthenticationTextbox = new TelraRen.AdminiMe.Controls.AsoftTextbox();
-            this.PasswordAuthenticationTextbox = new TelraRen.AdminiMe.Controls.AsoftTextbox();
-            this.MailFromTextbox = new TelraRen.AdminiMe.Controls.AsoftTextbox();
+            this.UserAuthenticationTextbox = new TelraRen.AdminiMe.Controls.TelrarenTextbox();
+            this.PasswordAuthenticationTextbox = new TelraRen.AdminiMe.Controls.TelrarenTextbox();
+            this.MailFromTextbox = new TelraRen.AdminiMe.Controls.TelrarenTextbox();
             this.SendMailCheckbox = new System.Windows.Forms.CheckBox();
-            this.MailToTextbox = new TelraRen.AdminiMe.Controls.AsoftTextbox();
+            this.MailToTextbox = new TelraRen.AdminiMe.Controls.TelrarenTextbox();
             this.MailPortNumericUpDown = new Microsoft.HomeServer.Controls.QNumericUpDown();
-            this.MailServerTextbox = new TelraRen.AdminiMe.Controls.AsoftTextbox();
-            this.MailSettingsGroupBox = new TelraRen.AdminiMe.Controls.AsoftGroupBox();
-            this.asoftLabel1 = new TelraRen.AdminiMe.Controls.AsoftLabel();
-            this.asoftLabel2 = new TelraRen.AdminiMe.Controls.AsoftLabel();
-            this.asoftLabel26 = new TelraRen.AdminiMe.Controls.AsoftLabel();
-            this.aSoftLabel10 = new TelraRen.AdminiMe.Controls.AsoftLabel();
-            this.aSoftLabel9 = new TelraRen.AdminiMe.Controls.AsoftLabel();
-            this.aSoftLabel8 = new TelraRen.AdminiMe.Controls.AsoftLabel();
+            this.MailServerTextbox = new TelraRen.AdminiMe.Controls.TelrarenTextbox();
+            this.MailSettingsGroupBox = new TelraRen.AdminiMe.Controls.TelrarenGroupBox();
+            this.asoftLabel1 = new TelraRen.AdminiMe.Controls.TelrarenLabel();
+            this.asoftLabel2 = new TelraRen.AdminiMe.Controls.TelrarenLabel();
+            this.asoftLabel26 = new TelraRen.AdminiMe.Controls.TelrarenLabel();
+            this.aSoftLabel10 = new TelraRen.AdminiMe.Controls.TelrarenLabel();
+            this.aSoftLabel9 = new TelraRen.AdminiMe.Controls.TelrarenLabel();
+            this.aSoftLabel8 = new TelraRen.AdminiMe.Controls.TelrarenLabel();
             ((System.ComponentModel.ISupportInitialize)(this.MailPortNumericUpDown)).BeginInit();
             this.MailSettingsGroupBox.SuspendLayout();
             this.SuspendLayout();
@@ -65,7 +65,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.okButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.okButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.okButton.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
-            this.okButton.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.okButton.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.okButton.IsHovered = false;
             this.okButton.IsPressed = false;
             this.okButton.Margins = 0;
@@ -74,16 +74,16 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.okButton.Name = "okButton";
             this.okButton.SwapImageAlways = false;
             this.okButton.TextAlignment = System.Drawing.StringAlignment.Center;
-            this.toolTip1.SetToolTip(this.okButton, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.okButton, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             this.okButton.UseVisualStyleBackColor = true;
             // 
             // SendDailyReportCheckbox
             // 
             resources.ApplyResources(this.SendDailyReportCheckbox, "SendDailyReportCheckbox");
             this.SendDailyReportCheckbox.ForeColor = System.Drawing.Color.Red;
-            this.SendDailyReportCheckbox.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.SendDailyReportCheckbox.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.SendDailyReportCheckbox.Name = "SendDailyReportCheckbox";
-            this.toolTip1.SetToolTip(this.SendDailyReportCheckbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.SendDailyReportCheckbox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             this.SendDailyReportCheckbox.UseVisualStyleBackColor = true;
             this.SendDailyReportCheckbox.CheckedChanged += new System.EventHandler(this.SendDailyReportCheckbox_CheckedChanged);
             // 
@@ -93,7 +93,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.SendDailyReportDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Time;
             this.SendDailyReportDateTimePicker.Name = "SendDailyReportDateTimePicker";
             this.SendDailyReportDateTimePicker.ShowUpDown = true;
-            this.toolTip1.SetToolTip(this.SendDailyReportDateTimePicker, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.SendDailyReportDateTimePicker, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             this.SendDailyReportDateTimePicker.Value = new System.DateTime(2008, 12, 1, 8, 0, 0, 0);
             this.SendDailyReportDateTimePicker.ValueChanged += new System.EventHandler(this.SendDailyReportDateTimePicker_ValueChanged);
             // 
@@ -106,7 +106,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.TestMailButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
             this.TestMailButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
             this.TestMailButton.ForeColor = System.Drawing.Color.FromArgb(0, 0, 0);
-            this.TestMailButton.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.TestMailButton.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.TestMailButton.IsHovered = false;
             this.TestMailButton.IsPressed = false;
             this.TestMailButton.Margins = 0;
@@ -123,7 +123,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             resources.ApplyResources(this.UseSSLCheckbox, "UseSSLCheckbox");
             this.UseSSLCheckbox.ForeColor = System.Drawing.Color.FromArgb(127, 157, 185);
-            this.UseSSLCheckbox.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.UseSSLCheckbox.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.UseSSLCheckbox.Name = "UseSSLCheckbox";
             this.toolTip1.SetToolTip(this.UseSSLCheckbox, resources.GetString("UseSSLCheckbox.ToolTip"));
             this.UseSSLCheckbox.UseVisualStyleBackColor = true;
@@ -133,7 +133,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             resources.ApplyResources(this.UseAuthenticationCheckbox, "UseAuthenticationCheckbox");
             this.UseAuthenticationCheckbox.ForeColor = System.Drawing.Color.FromArgb(127, 157, 185);
-            this.UseAuthenticationCheckbox.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.UseAuthenticationCheckbox.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.UseAuthenticationCheckbox.Name = "UseAuthenticationCheckbox";
             this.toolTip1.SetToolTip(this.UseAuthenticationCheckbox, resources.GetString("UseAuthenticationCheckbox.ToolTip"));
             this.UseAuthenticationCheckbox.UseVisualStyleBackColor = true;
@@ -164,7 +164,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             resources.ApplyResources(this.SendMailCheckbox, "SendMailCheckbox");
             this.SendMailCheckbox.ForeColor = System.Drawing.Color.FromArgb(127, 157, 185);
-            this.SendMailCheckbox.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.SendMailCheckbox.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.SendMailCheckbox.Name = "SendMailCheckbox";
             this.toolTip1.SetToolTip(this.SendMailCheckbox, resources.GetString("SendMailCheckbox.ToolTip"));
             this.SendMailCheckbox.UseVisualStyleBackColor = true;
@@ -228,55 +228,55 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.MailSettingsGroupBox.Controls.Add(this.MailServerTextbox);
             this.MailSettingsGroupBox.Name = "MailSettingsGroupBox";
             this.MailSettingsGroupBox.TabStop = false;
-            this.toolTip1.SetToolTip(this.MailSettingsGroupBox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.MailSettingsGroupBox, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // asoftLabel1
             // 
             resources.ApplyResources(this.asoftLabel1, "asoftLabel1");
             this.asoftLabel1.ForeColor = System.Drawing.Color.FromArgb(127, 157, 185);
-            this.asoftLabel1.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.asoftLabel1.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.asoftLabel1.Name = "asoftLabel1";
-            this.toolTip1.SetToolTip(this.asoftLabel1, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.asoftLabel1, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // asoftLabel2
             // 
             resources.ApplyResources(this.asoftLabel2, "asoftLabel2");
             this.asoftLabel2.ForeColor = System.Drawing.Color.FromArgb(127, 157, 185);
-            this.asoftLabel2.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.asoftLabel2.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.asoftLabel2.Name = "asoftLabel2";
-            this.toolTip1.SetToolTip(this.asoftLabel2, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.asoftLabel2, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // asoftLabel26
             // 
             resources.ApplyResources(this.asoftLabel26, "asoftLabel26");
             this.asoftLabel26.ForeColor = System.Drawing.Color.FromArgb(127, 157, 185);
-            this.asoftLabel26.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.asoftLabel26.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.asoftLabel26.Name = "asoftLabel26";
-            this.toolTip1.SetToolTip(this.asoftLabel26, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.asoftLabel26, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // aSoftLabel10
             // 
             resources.ApplyResources(this.aSoftLabel10, "aSoftLabel10");
             this.aSoftLabel10.ForeColor = System.Drawing.Color.FromArgb(127, 157, 185);
-            this.aSoftLabel10.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.aSoftLabel10.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.aSoftLabel10.Name = "aSoftLabel10";
-            this.toolTip1.SetToolTip(this.aSoftLabel10, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.aSoftLabel10, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // aSoftLabel9
             // 
             resources.ApplyResources(this.aSoftLabel9, "aSoftLabel9");
             this.aSoftLabel9.ForeColor = System.Drawing.Color.FromArgb(127, 157, 185);
-            this.aSoftLabel9.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.aSoftLabel9.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.aSoftLabel9.Name = "aSoftLabel9";
-            this.toolTip1.SetToolTip(this.aSoftLabel9, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.aSoftLabel9, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // aSoftLabel8
             // 
             resources.ApplyResources(this.aSoftLabel8, "aSoftLabel8");
             this.aSoftLabel8.ForeColor = System.Drawing.Color.FromArgb(127, 157, 185);
-            this.aSoftLabel8.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh;
+            this.aSoftLabel8.ImageKey = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
             this.aSoftLabel8.Name = "aSoftLabel8";
-            this.toolTip1.SetToolTip(this.aSoftLabel8, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this.aSoftLabel8, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             // 
             // DlgCommunicationSettings
             // 
@@ -294,7 +294,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
-            this.toolTip1.SetToolTip(this, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.ASoftConnectionListview_OpenFiles_zh);
+            this.toolTip1.SetToolTip(this, global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh);
             this.Load += new System.EventHandler(this.DlgCommunicationSettings_Load);
             ((System.ComponentModel.ISupportInitialize)(this.MailPortNumericUpDown)).EndInit();
             this.MailSettingsGroupBox.ResumeLayout(false);
@@ -307,23 +307,23 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
         #endregion
 
         private Microsoft.HomeServer.Controls.QButton okButton;
-        private TelraRen.AdminiMe.Controls.AsoftGroupBox MailSettingsGroupBox;
+        private TelraRen.AdminiMe.Controls.TelrarenGroupBox MailSettingsGroupBox;
         private System.Windows.Forms.CheckBox UseSSLCheckbox;
         private System.Windows.Forms.CheckBox UseAuthenticationCheckbox;
-        private TelraRen.AdminiMe.Controls.AsoftLabel asoftLabel1;
-        private TelraRen.AdminiMe.Controls.AsoftLabel asoftLabel2;
-        private TelraRen.AdminiMe.Controls.AsoftTextbox UserAuthenticationTextbox;
-        private TelraRen.AdminiMe.Controls.AsoftTextbox PasswordAuthenticationTextbox;
-        private TelraRen.AdminiMe.Controls.AsoftLabel asoftLabel26;
-        private TelraRen.AdminiMe.Controls.AsoftTextbox MailFromTextbox;
+        private TelraRen.AdminiMe.Controls.TelrarenLabel asoftLabel1;
+        private TelraRen.AdminiMe.Controls.TelrarenLabel asoftLabel2;
+        private TelraRen.AdminiMe.Controls.TelrarenTextbox UserAuthenticationTextbox;
+        private TelraRen.AdminiMe.Controls.TelrarenTextbox PasswordAuthenticationTextbox;
+        private TelraRen.AdminiMe.Controls.TelrarenLabel asoftLabel26;
+        private TelraRen.AdminiMe.Controls.TelrarenTextbox MailFromTextbox;
         private Microsoft.HomeServer.Controls.QButton TestMailButton;
         private System.Windows.Forms.CheckBox SendMailCheckbox;
-        private TelraRen.AdminiMe.Controls.AsoftLabel aSoftLabel10;
-        private TelraRen.AdminiMe.Controls.AsoftTextbox MailToTextbox;
-        private TelraRen.AdminiMe.Controls.AsoftLabel aSoftLabel9;
+        private TelraRen.AdminiMe.Controls.TelrarenLabel aSoftLabel10;
+        private TelraRen.AdminiMe.Controls.TelrarenTextbox MailToTextbox;
+        private TelraRen.AdminiMe.Controls.TelrarenLabel aSoftLabel9;
         private Microsoft.HomeServer.Controls.QNumericUpDown MailPortNumericUpDown;
-        private TelraRen.AdminiMe.Controls.AsoftLabel aSoftLabel8;
-        private TelraRen.AdminiMe.Controls.AsoftTextbox MailServerTextbox;
+        private TelraRen.AdminiMe.Controls.TelrarenLabel aSoftLabel8;
+        private TelraRen.AdminiMe.Controls.TelrarenTextbox MailServerTextbox;
         private System.Windows.Forms.CheckBox SendDailyReportCheckbox;
         private System.Windows.Forms.DateTimePicker SendDailyReportDateTimePicker;
         private System.Windows.Forms.ToolTip toolTip1;

@@ -85,7 +85,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             {
                 // An empty result means the test mail went through. Any text returned is the
                 // failure reason.
-                string errorMessage = TelraRen.AdminiMe.ErrorReporter.Test(TelraRen.Statistics.AdminiMeModule.Server);
+                string errorMessage = TelraRen.AdminiMe.ErrorReporter.Test(TelraRen.AdminiMe.AdminiMeModule.Server);
                 if (errorMessage.Length > 0)
                     UIMessage.ShowErrorMessage(String.Format(TelraRen.AdminiMe.LanguageResources.GetString("ApplicationError_MailFailedTest", "Test mail failed:{0}"), errorMessage));
                 else
@@ -93,7 +93,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             }
             catch (Exception ex)
             {
-                TelraRen.AdminiMe.Utilities.WriteToLog(module, "COM01", ex, TelraRen.Statistics.AdminiMeModule.Server);
+                TelraRen.AdminiMe.Utilities.WriteToLog(module, "COM01", ex, TelraRen.AdminiMe.AdminiMeModule.Server);
                 // The "COM01" prefix matches the code written to the log just above, so the
                 // message on screen can be found in the log.
                 UIMessage.ShowErrorMessage(String.Format("COM01" + TelraRen.AdminiMe.LanguageResources.GetString("ApplicationError_Exception", "Exception:{0}"), ex.Message));

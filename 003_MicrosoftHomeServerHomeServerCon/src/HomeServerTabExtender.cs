@@ -3,14 +3,11 @@ using Microsoft.HomeServer.Extensibility;
 using System.Drawing;
 using System.Windows.Forms;
 using TelraRen.AdminiMe;
-using TelraRen.AdminiMe.Engine;
-using TelraRen.AI;
 using TelraRen.Statistics;
 using Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties;
 using System.IO;
 using System.Diagnostics;
 using System.Reflection;
-using A3.Utilities.UI;
 
 
 namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe

@@ -13,7 +13,7 @@ namespace TelraRen.Statistics
 	/// An analyzer that measures on a timer and hands each measurement to its rules. Like the
 	/// other analyzers it runs only in service mode; its settings are read when it starts.
 	/// </summary>
-	internal abstract class MeasuringAnalyzer : IAnalyzer
+	public abstract class MeasuringAnalyzer : IAnalyzer
 	{
 		private readonly AnalyzerType _analyzerType;
 		private readonly string _name;
@@ -266,7 +266,7 @@ namespace TelraRen.Statistics
 	/// Traffic of the chosen network card: its speed, and the download (NAN01) and upload (NAN02)
 	/// quotas of each hour or day.
 	/// </summary>
-	internal class NetworkAnalyzer : MeasuringAnalyzer
+	public class NetworkAnalyzer : MeasuringAnalyzer
 	{
 		private string _card;
 		private long _downloadQuota, _uploadQuota;

@@ -13,6 +13,8 @@ namespace TelraRen.AdminiMe.Controls
 		{
 			// The default border colour comes from the home server console settings.
 			m_BorderColor = CommonSettings.FixedSingleBorderColor;
+			// Mono looks the tab pages' image keys up in this list and fails without one.
+			ImageList = new ImageList();
 		}
 
 		public TelrarenTabPage( Color c )

@@ -1,0 +1,69 @@
+// Stand-in for the home server console's SDK: the extensibility interfaces that the console hands
+// to a tab, and the console's own controls (Microsoft.HomeServer.Controls), each on the Windows
+// Forms control it stands for.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Microsoft.HomeServer.Extensibility
+{
+	public interface ITabStatus
+	{
+	}
+
+	public interface IConsoleServices
+	{
+		void OpenUrl(string url);
+	}
+
+	public interface ITabExtender
+	{
+		Control TabControl { get; }
+		Bitmap TabImage { get; }
+		string TabText { get; }
+		ITabExtender Next { get; }
+		void Prepare();
+	}
+
+	public interface IConsoleTab
+	{
+		bool GetHelp();
+	}
+}
+
+namespace Microsoft.HomeServer.Controls
+{
+	public class QButton : Button
+	{
+		public Color DisabledForeColor { get; set; }
+		public bool IsHovered { get; set; }
+		public bool IsPressed { get; set; }
+		public int Margins { get; set; }
+		public bool SwapImageAlways { get; set; }
+		public StringAlignment TextAlignment { get; set; }
+	}
+
+	public class QNumericUpDown : NumericUpDown
+	{
+	}
+
+	public class WizardPageComboBox : ComboBox
+	{
+	}
+
+	public class ConsoleToolBar : ToolStrip
+	{
+	}
+
+	public class ConsoleToolBarButton : ToolStripButton
+	{
+	}
+
+	public static class QMessageBox
+	{
+		public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+		{
+			return MessageBox.Show(text, caption, buttons, icon);
+		}
+	}
+}
