@@ -44,7 +44,6 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.DiskComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
             this.AutoShutdownTimeSpanNumericUpDown.Minimum = 10;
             this.AutoShutdownTimeSpanNumericUpDown.Maximum = 120;
-            this.PowerPricingNumericUpDown.DecimalPlaces = 4;
 
             this.DiskSettingsGroupbox.Controls.AddRange(new Control[] {
                 this.telraRenLabel4, this.CpuTreshHoldNumericUpDown, this.telraRenLabel5, this.telrarenLabel16, this.CpuTreshHoldTimeSpanNumericUpDown,

@@ -24,8 +24,8 @@ namespace AdminiMe.Tests
 
 			GlobalSettings.DownloadQuota = 100;
 			Assert.Equal(1073741824L, GlobalSettings.DownloadQuota);
-			GlobalSettings.PowerPricing = 0.25m;
-			Assert.Equal(0.25m, GlobalSettings.PowerPricing);
+			GlobalSettings.PowerPricing = 2.5m;
+			Assert.Equal(2.5m, GlobalSettings.PowerPricing);
 
 			GlobalSettings.EventLogs = new StringList { "Application", "System" };
 			Assert.Equal(new[] { "Application", "System" }, GlobalSettings.EventLogs.ToArray());

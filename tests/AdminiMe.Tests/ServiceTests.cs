@@ -63,10 +63,11 @@ namespace AdminiMe.Tests
 				GlobalSettings.SetDriveQuota(service.Analyzer.PhysicalDisks.SelectMany(d => d.DiskVolumes).First(v => v.Used > 0).DriveLetter, 1);
 
 				Assert.True(WaitFor(() => smtp.Messages.Count > 0, 75000));
+				// Each analysis repeats the error; until the report it is logged once.
+				Assert.Single(ErrorLog.Load().Errors.Cast<AMError>(), e => e.Id == "HDD02");
 				service.Stop();
 
 				Assert.Contains("There where 1 problems reported", smtp.Messages[0]);
-				Assert.Single(ErrorLog.Load().Errors.Cast<AMError>(), e => e.Id == "HDD02");
 			}
 		}
 

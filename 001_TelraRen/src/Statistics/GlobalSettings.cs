@@ -762,12 +762,12 @@ namespace TelraRen.Statistics
 				try
 				{
 					decimal tmpPricing = Convert.ToDecimal(TelraRen.AdminiMe.RegistryUtilities.RegistryReadStringTelraRen(string.Empty, "PowerPricing"));
-					if (tmpPricing <= 0 || tmpPricing > 100000) return 0.0100m;
+					if (tmpPricing <= 0 || tmpPricing > 100000) return 1m;
 					return tmpPricing;
 				}
 				catch
 				{
-					return 0.0100m;
+					return 1m;
 				}
 			}
 			set
