@@ -41,6 +41,15 @@ namespace Microsoft.HomeServer.Controls
 		public int Margins { get; set; }
 		public bool SwapImageAlways { get; set; }
 		public StringAlignment TextAlignment { get; set; }
+
+		/// <summary>
+		/// The console's button draws its own caption.
+		/// </summary>
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : DisabledForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+		}
 	}
 
 	public class QNumericUpDown : NumericUpDown
