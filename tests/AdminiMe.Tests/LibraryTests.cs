@@ -71,11 +71,7 @@ namespace AdminiMe.Tests
 		{
 			using (SmtpSink smtp = new SmtpSink())
 			{
-				GlobalSettings.UseMail = true;
-				GlobalSettings.MailServer = "127.0.0.1";
-				GlobalSettings.MailPort = smtp.Port;
-				GlobalSettings.MailFrom = "server@home.test";
-				GlobalSettings.MailTo = "admin@home.test";
+				UseLocalMailServer(smtp.Port);
 
 				ErrorReporter reporter = new ErrorReporter(AdminiMeModule.Service);
 				reporter.AddError(DiskFull("Disk '/' is over 1% full!"));
@@ -91,11 +87,7 @@ namespace AdminiMe.Tests
 		[Fact]
 		public void SendMailReportsTheFailureWhenNoServerAnswers()
 		{
-			GlobalSettings.UseMail = true;
-			GlobalSettings.MailServer = "127.0.0.1";
-			GlobalSettings.MailPort = 1;
-			GlobalSettings.MailFrom = "server@home.test";
-			GlobalSettings.MailTo = "admin@home.test";
+			UseLocalMailServer(1);
 
 			Assert.NotEqual(string.Empty, ErrorReporter.Test(AdminiMeModule.Console));
 		}
@@ -140,9 +132,7 @@ namespace AdminiMe.Tests
 		public void DriveOverItsQuotaRaisesHdd02()
 		{
 			DiskAnalyzer analyzer = new DiskAnalyzer(100, true, AdminiMeModule.Service);
-			string drive = analyzer.DiskVolumes.First(v => new DriveInfo(v).TotalSize > new DriveInfo(v).TotalFreeSpace);
-			foreach (string volume in analyzer.DiskVolumes)
-				GlobalSettings.SetDriveQuota(volume.Length > 1 ? volume.TrimEnd('/', '\\') : volume, volume == drive ? 1 : 0);
+			DiskVolume drive = QuotaOnFirstUsedVolume(analyzer.PhysicalDisks);
 
 			AMError raised = null;
 			analyzer.OnError += delegate(AMError error) { if (error.Id == "HDD02") raised = error; };
@@ -151,7 +141,7 @@ namespace AdminiMe.Tests
 			analyzer.Stop();
 
 			Assert.Equal(ErrorType.Warning, raised.Type);
-			Assert.Equal(drive.Length > 1 ? drive.TrimEnd('/', '\\') : drive, raised.ExtraData);
+			Assert.Equal(drive.DriveLetter, raised.ExtraData);
 		}
 	}
 }

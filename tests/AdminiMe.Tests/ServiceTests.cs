@@ -49,18 +49,12 @@ namespace AdminiMe.Tests
 		{
 			using (SmtpSink smtp = new SmtpSink())
 			{
-				GlobalSettings.UseMail = true;
-				GlobalSettings.MailServer = "127.0.0.1";
-				GlobalSettings.MailPort = smtp.Port;
-				GlobalSettings.MailFrom = "server@home.test";
-				GlobalSettings.MailTo = "admin@home.test";
+				UseLocalMailServer(smtp.Port);
 				GlobalSettings.ReporterInterval = 1;
 				GlobalSettings.AnalysisInterval = 10;
 				HostedService service = new HostedService();
 				service.Start();
-				foreach (string volume in service.Analyzer.DiskVolumes)
-					GlobalSettings.SetDriveQuota(volume.Length > 1 ? volume.TrimEnd('/', '\\') : volume, 0);
-				GlobalSettings.SetDriveQuota(service.Analyzer.PhysicalDisks.SelectMany(d => d.DiskVolumes).First(v => v.Used > 0).DriveLetter, 1);
+				QuotaOnFirstUsedVolume(service.Analyzer.PhysicalDisks);
 
 				Assert.True(WaitFor(() => smtp.Messages.Count > 0, 75000));
 				// Each analysis repeats the error; until the report it is logged once.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -36,6 +37,30 @@ namespace AdminiMe.Tests
 			foreach (string name in key.GetSubKeyNames())
 				using (RegistryKey subKey = key.OpenSubKey(name, true))
 					ClearValues(subKey);
+		}
+
+		/// <summary>
+		/// Sends the mails to the SMTP server on 127.0.0.1 at the given port.
+		/// </summary>
+		protected static void UseLocalMailServer(int port)
+		{
+			TelraRen.Statistics.GlobalSettings.UseMail = true;
+			TelraRen.Statistics.GlobalSettings.MailServer = "127.0.0.1";
+			TelraRen.Statistics.GlobalSettings.MailPort = port;
+			TelraRen.Statistics.GlobalSettings.MailFrom = "server@home.test";
+			TelraRen.Statistics.GlobalSettings.MailTo = "admin@home.test";
+		}
+
+		/// <summary>
+		/// Gives the first volume that holds data a quota of 1%, and every other volume none.
+		/// </summary>
+		protected static TelraRen.Statistics.DiskVolume QuotaOnFirstUsedVolume(TelraRen.Statistics.PhysicalDisk[] disks)
+		{
+			TelraRen.Statistics.DiskVolume[] volumes = disks.SelectMany(d => d.DiskVolumes).ToArray();
+			TelraRen.Statistics.DiskVolume used = volumes.First(v => v.Used > 0);
+			foreach (TelraRen.Statistics.DiskVolume volume in volumes)
+				TelraRen.Statistics.GlobalSettings.SetDriveQuota(volume.DriveLetter, volume == used ? 1 : 0);
+			return used;
 		}
 
 		protected static string StubFile(string name)

@@ -263,19 +263,47 @@ namespace TelraRen.Statistics
 	}
 
 	/// <summary>
+	/// The bytes of one direction in the current hour or day, against its quota.
+	/// </summary>
+	internal class TrafficQuota
+	{
+		public long Quota;
+		public int Period;
+		public long Bytes;
+		public DateTime PeriodStart;
+		private bool _raised;
+
+		/// <summary>
+		/// Adds the bytes to the current period; true once a period, when they pass the quota.
+		/// </summary>
+		public bool Exceeded(long bytes, DateTime now)
+		{
+			DateTime start = Period == 1 ? now.Date : now.Date.AddHours(now.Hour);
+			if (start != PeriodStart)
+			{
+				PeriodStart = start;
+				Bytes = 0;
+				_raised = false;
+			}
+			Bytes += bytes;
+			if (_raised || Bytes <= Quota)
+				return false;
+			_raised = true;
+			return true;
+		}
+	}
+
+	/// <summary>
 	/// Traffic of the chosen network card: its speed, and the download (NAN01) and upload (NAN02)
 	/// quotas of each hour or day.
 	/// </summary>
 	public class NetworkAnalyzer : MeasuringAnalyzer
 	{
 		private string _card;
-		private long _downloadQuota, _uploadQuota;
-		private int _downloadPeriod, _uploadPeriod;
 		private long _lastReceived = -1, _lastSent = -1;
 		private DateTime _lastSample;
-		private long _downloaded, _uploaded;
-		private DateTime _downloadPeriodStart, _uploadPeriodStart;
-		private bool _downloadRaised, _uploadRaised;
+		private TrafficQuota _download = new TrafficQuota();
+		private TrafficQuota _upload = new TrafficQuota();
 
 		public long DownloadSpeed;
 		public long UploadSpeed;
@@ -285,37 +313,33 @@ namespace TelraRen.Statistics
 		{
 		}
 
+		private static IEnumerable<NetworkInterface> Adapters()
+		{
+			return NetworkInterface.GetAllNetworkInterfaces().Where(n => n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
+		}
+
 		public static NetworkAdapterInfo[] RefreshNetworkAdapters()
 		{
-			return NetworkInterface.GetAllNetworkInterfaces()
-				.Where(n => n.NetworkInterfaceType != NetworkInterfaceType.Loopback)
-				.Select(n => new NetworkAdapterInfo { Name = n.Name }).ToArray();
+			return Adapters().Select(n => new NetworkAdapterInfo { Name = n.Name }).ToArray();
 		}
 
 		protected override void LoadSettings()
 		{
 			_card = RegistryUtilities.RegistryReadStringTelraRen(string.Empty, "NetworkCard");
-			_downloadQuota = GlobalSettings.DownloadQuota;
-			_uploadQuota = GlobalSettings.UploadQuota;
-			_downloadPeriod = GlobalSettings.DownloadQuotaPeriod;
-			_uploadPeriod = GlobalSettings.UploadQuotaPeriod;
+			_download.Quota = GlobalSettings.DownloadQuota;
+			_upload.Quota = GlobalSettings.UploadQuota;
+			_download.Period = GlobalSettings.DownloadQuotaPeriod;
+			_upload.Period = GlobalSettings.UploadQuotaPeriod;
 			_lastReceived = -1;
 		}
 
 		public override void Measure(DateTime now)
 		{
-			NetworkInterface card = NetworkInterface.GetAllNetworkInterfaces()
-				.Where(n => n.NetworkInterfaceType != NetworkInterfaceType.Loopback)
-				.FirstOrDefault(n => _card.Length == 0 || n.Name == _card);
+			NetworkInterface card = Adapters().FirstOrDefault(n => _card.Length == 0 || n.Name == _card);
 			if (card == null)
 				return;
 			IPv4InterfaceStatistics statistics = card.GetIPv4Statistics();
 			Analyze(statistics.BytesReceived, statistics.BytesSent, now);
-		}
-
-		private static DateTime PeriodStart(int period, DateTime now)
-		{
-			return period == 1 ? now.Date : now.Date.AddHours(now.Hour);
 		}
 
 		/// <summary>
@@ -330,31 +354,10 @@ namespace TelraRen.Statistics
 				DownloadSpeed = (long)((bytesReceived - _lastReceived) / seconds / 1024);
 				UploadSpeed = (long)((bytesSent - _lastSent) / seconds / 1024);
 
-				if (PeriodStart(_downloadPeriod, now) != _downloadPeriodStart)
-				{
-					_downloadPeriodStart = PeriodStart(_downloadPeriod, now);
-					_downloaded = 0;
-					_downloadRaised = false;
-				}
-				if (PeriodStart(_uploadPeriod, now) != _uploadPeriodStart)
-				{
-					_uploadPeriodStart = PeriodStart(_uploadPeriod, now);
-					_uploaded = 0;
-					_uploadRaised = false;
-				}
-				_downloaded += bytesReceived - _lastReceived;
-				_uploaded += bytesSent - _lastSent;
-
-				if (_downloaded > _downloadQuota && !_downloadRaised)
-				{
-					_downloadRaised = true;
-					Error(1, "NAN01", string.Format(LanguageResources.GetString("Warning_NAN01", "The download quota of {0} has been exceeded: {1} since {2}!"), Utilities.ByteToMegaByteString(_downloadQuota), Utilities.ByteToMegaByteString(_downloaded), _downloadPeriodStart), _downloadPeriodStart);
-				}
-				if (_uploaded > _uploadQuota && !_uploadRaised)
-				{
-					_uploadRaised = true;
-					Error(2, "NAN02", string.Format(LanguageResources.GetString("Warning_NAN02", "The upload quota of {0} has been exceeded: {1} since {2}!"), Utilities.ByteToMegaByteString(_uploadQuota), Utilities.ByteToMegaByteString(_uploaded), _uploadPeriodStart), _uploadPeriodStart);
-				}
+				if (_download.Exceeded(bytesReceived - _lastReceived, now))
+					Error(1, "NAN01", string.Format(LanguageResources.GetString("Warning_NAN01", "The download quota of {0} has been exceeded: {1} since {2}!"), Utilities.ByteToMegaByteString(_download.Quota), Utilities.ByteToMegaByteString(_download.Bytes), _download.PeriodStart), _download.PeriodStart);
+				if (_upload.Exceeded(bytesSent - _lastSent, now))
+					Error(2, "NAN02", string.Format(LanguageResources.GetString("Warning_NAN02", "The upload quota of {0} has been exceeded: {1} since {2}!"), Utilities.ByteToMegaByteString(_upload.Quota), Utilities.ByteToMegaByteString(_upload.Bytes), _upload.PeriodStart), _upload.PeriodStart);
 			}
 			_lastReceived = bytesReceived;
 			_lastSent = bytesSent;

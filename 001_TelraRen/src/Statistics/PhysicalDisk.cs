@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Management;
 using System.Timers;
 using System.Windows.Forms;
@@ -95,24 +96,12 @@ namespace TelraRen.Statistics
 
 		public ulong TotalSize
 		{
-			get
-			{
-				ulong total = 0;
-				foreach (DiskVolume volume in _diskVolumes)
-					total += (ulong)volume.TotalSize;
-				return total;
-			}
+			get { return (ulong)_diskVolumes.Sum(v => v.TotalSize); }
 		}
 
 		public ulong FreeSpace
 		{
-			get
-			{
-				ulong free = 0;
-				foreach (DiskVolume volume in _diskVolumes)
-					free += (ulong)volume.Free;
-				return free;
-			}
+			get { return (ulong)_diskVolumes.Sum(v => v.Free); }
 		}
 
 		/// <summary>
