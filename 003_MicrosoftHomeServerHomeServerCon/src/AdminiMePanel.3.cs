@@ -102,6 +102,9 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                     {
                         NetworkCardCombobox.SelectedItem = strNetCard;
                     }
+                    // A selection made in code raises no SelectionChangeCommitted, so the marker is
+                    // cleared here, or the user's first choice would be the one ignored.
+                    NetworkCardCombobox.Tag = null;
 
                     m_NetworkAdapterAutoSelected = true;
 

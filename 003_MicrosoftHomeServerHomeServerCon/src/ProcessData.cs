@@ -15,6 +15,12 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
 		private Dictionary<int, TimeSpan> _lastCpu = new Dictionary<int, TimeSpan>();
 		private DateTime _lastSample = DateTime.Now;
 
+		private ProcessData()
+		{
+			// The first list then measures from here, not from each process's start.
+			CPUConsumers.Clear();
+		}
+
 		public static ProcessData Instance
 		{
 			get { return _instance; }

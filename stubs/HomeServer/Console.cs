@@ -60,8 +60,15 @@ namespace Microsoft.HomeServer.Controls
 	{
 	}
 
+	/// <summary>
+	/// The console's dark toolbar, on which the tab's white captions show.
+	/// </summary>
 	public class ConsoleToolBar : ToolStrip
 	{
+		protected override void OnPaintBackground(PaintEventArgs e)
+		{
+			e.Graphics.Clear(Color.FromArgb(37, 54, 94));
+		}
 	}
 
 	public class ConsoleToolBarButton : ToolStripButton

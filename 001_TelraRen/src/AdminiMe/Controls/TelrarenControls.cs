@@ -26,7 +26,8 @@ namespace TelraRen.AdminiMe.Controls
 	}
 
 	/// <summary>
-	/// A list view whose selection can be set by index.
+	/// A list view whose selection can be set by index. When owner drawn, it draws the
+	/// standard headers and rows.
 	/// </summary>
 	public class TelrarenListView : ListView
 	{
@@ -46,6 +47,24 @@ namespace TelraRen.AdminiMe.Controls
 					Items[value].Focused = true;
 				}
 			}
+		}
+
+		protected override void OnDrawColumnHeader(DrawListViewColumnHeaderEventArgs e)
+		{
+			e.DrawDefault = true;
+			base.OnDrawColumnHeader(e);
+		}
+
+		protected override void OnDrawItem(DrawListViewItemEventArgs e)
+		{
+			e.DrawDefault = true;
+			base.OnDrawItem(e);
+		}
+
+		protected override void OnDrawSubItem(DrawListViewSubItemEventArgs e)
+		{
+			e.DrawDefault = true;
+			base.OnDrawSubItem(e);
 		}
 	}
 }
