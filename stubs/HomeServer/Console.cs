@@ -77,8 +77,15 @@ namespace Microsoft.HomeServer.Controls
 
 	public static class QMessageBox
 	{
+		/// <summary>
+		/// When a test sets it, it answers each message in place of the person, and no box shows.
+		/// </summary>
+		public static Func<string, DialogResult> Answer;
+
 		public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
 		{
+			if (Answer != null)
+				return Answer(text);
 			return MessageBox.Show(text, caption, buttons, icon);
 		}
 	}

@@ -82,12 +82,24 @@ namespace AdminiMe.Tests
 	/// </summary>
 	public sealed class SmtpSink : IDisposable
 	{
-		private readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
+		private readonly TcpListener _listener;
 		public readonly List<string> Messages = new List<string>();
 
 		public SmtpSink()
 		{
-			_listener.Start();
+			// The mail dialog's port box goes up to 32767, so the port is taken from below that.
+			for (int port = 2525; _listener == null; port++)
+			{
+				try
+				{
+					TcpListener listener = new TcpListener(IPAddress.Loopback, port);
+					listener.Start();
+					_listener = listener;
+				}
+				catch (SocketException)
+				{
+				}
+			}
 			new Thread(Serve) { IsBackground = true }.Start();
 		}
 
