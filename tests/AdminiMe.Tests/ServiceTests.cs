@@ -16,6 +16,8 @@ namespace AdminiMe.Tests
 	{
 		public void Start() { OnStart(new string[0]); }
 		public new void Stop() { OnStop(); }
+		public void Power(System.ServiceProcess.PowerBroadcastStatus status) { OnPowerEvent(status); }
+		public void Shutdown() { OnShutdown(); }
 
 		public AdminiMeAnalyzer Analyzer
 		{
@@ -42,6 +44,19 @@ namespace AdminiMe.Tests
 
 			Assert.True((DateTime.Now - RegistryUtilities.RegistryReadDateTimeTelraRen("Stats", "LastStop")).TotalMinutes < 1);
 			Assert.True(RegistryUtilities.RegistryReadTimeSpanTelraRen("Stats", "TotalUptime") > TimeSpan.Zero);
+		}
+
+		[Fact]
+		public void SuspendResumeAndShutdownAreCountedForTheStartStatistics()
+		{
+			HostedService service = new HostedService();
+			service.Start();
+			service.Power(System.ServiceProcess.PowerBroadcastStatus.Suspend);
+			service.Power(System.ServiceProcess.PowerBroadcastStatus.ResumeSuspend);
+			service.Shutdown();
+
+			TimeStatistics statistics = new TimeManager(AdminiMeModule.Console).GetStatistics();
+			Assert.Equal(new[] { 1, 1, 1 }, new[] { statistics.Suspends, statistics.Resumes, statistics.ShutDowns });
 		}
 
 		[Fact]
@@ -85,6 +100,29 @@ namespace AdminiMe.Tests
 			analyzer.MemoryAnalyzer.Analyze(95, now.AddMinutes(5));
 			Assert.Contains("SetSuspendState hibernate=False", PowerRequests());
 			service.Stop();
+		}
+
+		[Fact]
+		public void NewErrorsOfTheCheckedEventLogsAreReportedExceptIgnoredIds()
+		{
+			Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(Path.GetTempPath(), "adminime-tests", "eventlog"));
+			if (!System.Diagnostics.EventLog.SourceExists("AdminiMeTest"))
+				System.Diagnostics.EventLog.CreateEventSource("AdminiMeTest", "Application");
+			GlobalSettings.EventLogs = new StringList { "Application" };
+			RegistryUtilities.RegistryWriteTelraRen("EventIds", "1000", 1);
+			AdminiMeAnalyzer analyzer = new AdminiMeAnalyzer("test", AdminiMeModule.Service);
+			analyzer.Initialize(true);
+			var raised = new System.Collections.Generic.List<string>();
+			analyzer.OnError += delegate(AMError error) { raised.Add(error.Message); };
+
+			System.Diagnostics.EventLog.WriteEntry("AdminiMeTest", "before", System.Diagnostics.EventLogEntryType.Error, 7);
+			analyzer.EventLogAnalyzer.Measure(DateTime.Now);
+			System.Diagnostics.EventLog.WriteEntry("AdminiMeTest", "ignored", System.Diagnostics.EventLogEntryType.Error, 1000);
+			System.Diagnostics.EventLog.WriteEntry("AdminiMeTest", "only a warning", System.Diagnostics.EventLogEntryType.Warning, 8);
+			System.Diagnostics.EventLog.WriteEntry("AdminiMeTest", "controller reset", System.Diagnostics.EventLogEntryType.Error, 9);
+			analyzer.EventLogAnalyzer.Measure(DateTime.Now);
+
+			Assert.Equal(new[] { "Error in event log 'Application' from AdminiMeTest (id 9): controller reset" }, raised);
 		}
 
 		[Fact]
