@@ -67,18 +67,22 @@ namespace AdminiMe.Tests
 		}
 
 		[Fact]
-		public void ReportIsMailedThroughSendMailAndTheListIsCleared()
+		public void ReportRunsTheProgramOnErrorIsMailedAndClearsTheList()
 		{
 			using (SmtpSink smtp = new SmtpSink())
 			{
 				UseLocalMailServer(smtp.Port);
+				string marker = Path.Combine(Path.GetTempPath(), "adminime-program-ran");
+				File.Delete(marker);
+				GlobalSettings.RunFileOnErrorPath = "/usr/bin/touch";
+				GlobalSettings.RunFileOnErrorCommandline = marker;
 
 				ErrorReporter reporter = new ErrorReporter(AdminiMeModule.Service);
 				reporter.AddError(DiskFull("Disk '/' is over 1% full!"));
 				reporter.SendErrors();
 				reporter.Stop();
 
-				Assert.True(WaitFor(() => smtp.Messages.Count == 1));
+				Assert.True(WaitFor(() => smtp.Messages.Count == 1 && File.Exists(marker)));
 				Assert.Contains("Machine:" + Environment.MachineName, smtp.Messages[0]);
 				Assert.Equal(0, reporter.ErrorCount);
 			}
