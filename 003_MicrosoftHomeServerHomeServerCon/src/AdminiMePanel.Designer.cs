@@ -392,7 +392,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             resources.ApplyResources(this.ServerTabPage, "ServerTabPage");
             this.ServerTabPage.BackColor = System.Drawing.Color.White;
-            this.ServerTabPage.Controls.Add(this.telrarenGroupBox1);
+            this.ExtraTabPage.Controls.Add(this.telrarenGroupBox1);
             this.ServerTabPage.Controls.Add(this.CpuTemperatureGroupbox);
             this.ServerTabPage.Controls.Add(this.CurrentTimeLabel);
             this.ServerTabPage.Controls.Add(this.telrarenLabel21);
