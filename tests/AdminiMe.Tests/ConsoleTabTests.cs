@@ -93,7 +93,8 @@ namespace AdminiMe.Tests
 			Assert.True(Field<Control>("CpuView").Visible);
 			Assert.Equal("CpuView", RegistryUtilities.RegistryReadStringTelraRen(string.Empty, "CpuView"));
 			Handle("CpuView_DoubleClick", Field<Control>("CpuView"));
-			Assert.Equal("CpuMultipleView", RegistryUtilities.RegistryReadStringTelraRen(string.Empty, "CpuView"));
+			// A single processor has only the combined view.
+			Assert.Equal(Environment.ProcessorCount > 1 ? "CpuMultipleView" : "CpuView", RegistryUtilities.RegistryReadStringTelraRen(string.Empty, "CpuView"));
 		}
 
 		[Fact]
