@@ -43,7 +43,7 @@ namespace AdminiMe.Tests
 
 		private T Field<T>(string name)
 		{
-			return (T)typeof(AdminiMePanel).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(_panel);
+			return Field<T>(_panel, name);
 		}
 
 		private static T Field<T>(object owner, string name)
