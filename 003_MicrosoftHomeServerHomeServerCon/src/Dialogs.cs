@@ -46,8 +46,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
 	public class SplashDialog : MessageDialog
 	{
 		public SplashDialog()
-			: base("AdminiMe", LanguageResources.GetString("Splash", "UNREGISTERED") + Environment.NewLine + Environment.NewLine +
-				LanguageResources.GetString("Splash_01", "This copy of AdminiMe is not registered."), Resources.WHS_Tab)
+			: base("AdminiMe", LanguageResources.GetString("Splash", "UNREGISTERED"), Resources.WHS_Tab)
 		{
 			AcceptButton = AddButton(LanguageResources.GetString("Splash_OK", "OK"), delegate { Close(); });
 		}

@@ -1,5 +1,4 @@
 using System.IO;
-using System.Xml;
 using System.Xml.Serialization;
 
 namespace TelraRen.AdminiMe
@@ -22,12 +21,9 @@ namespace TelraRen.AdminiMe
 
 		public static DataFile Load(string path)
 		{
-			XmlReaderSettings settings = new XmlReaderSettings();
-			settings.DtdProcessing = DtdProcessing.Prohibit;
-			settings.XmlResolver = null;
-			using (XmlReader reader = XmlReader.Create(path, settings))
+			using (FileStream stream = File.OpenRead(path))
 			{
-				return (DataFile)new XmlSerializer(typeof(DataFile)).Deserialize(reader);
+				return (DataFile)new XmlSerializer(typeof(DataFile)).Deserialize(stream);
 			}
 		}
 	}
