@@ -410,10 +410,11 @@ namespace TelraRen.AdminiMe.ServerService
         {
             switch (powerStatus)
             {
-                // An automatic resume is only logged. Only ResumeSuspend raises the resume counter
-                // and wakes the analyzer.
+                // Every wake sends ResumeAutomatic, which wakes the analyzer. Only ResumeSuspend,
+                // sent when a user is seen, raises the resume counter.
                 case PowerBroadcastStatus.ResumeAutomatic:
                     Utilities.WriteToLog(ServerStatsService.module, "OnPowerEvent>ResumeAutomatic", ServerStatsService.m_AdminiMeModule);
+                    this.m_AdminiMeAnalyzer.ResumeFromSleep();
                     break;
                 case PowerBroadcastStatus.ResumeSuspend:
                     Utilities.WriteToLog(ServerStatsService.module, "OnPowerEvent>ResumeSuspend", ServerStatsService.m_AdminiMeModule);

@@ -20,6 +20,8 @@ namespace TelraRen.AdminiMe
 
 		private ErrorList _errors;
 		private TelraRenTimer _reportTimer;
+		private TelraRenTimer _dailyReportTimer;
+		private DateTime _lastDailyReportCheck = DateTime.Now;
 		private ErrorLog errorLog;
 		private WHSInfoIF.WHSInfoClass notification;
 		private AdminiMeModule _adminimeModule;
@@ -34,6 +36,9 @@ namespace TelraRen.AdminiMe
 				_reportTimer = new TelraRenTimer(GlobalSettings.ReporterInterval * 60 * 1000);
 				_reportTimer.Elapsed += new ElapsedEventHandler(ReportTimer_Elapsed);
 				_reportTimer.Start();
+				_dailyReportTimer = new TelraRenTimer(60 * 1000);
+				_dailyReportTimer.Elapsed += delegate(object sender, ElapsedEventArgs e) { SendDailyReport(e.SignalTime); };
+				_dailyReportTimer.Start();
 
 				notification = new WHSInfoIF.WHSInfoClass();
 			}
@@ -86,7 +91,7 @@ namespace TelraRen.AdminiMe
 							err.Source == error.Source &&
 							err.Analyzer == error.Analyzer &&
 							err.Type == error.Type &&
-							err.ExtraData == error.ExtraData)
+							Equals(err.ExtraData, error.ExtraData))
 							return true;
 						else
 							return false;
@@ -130,6 +135,7 @@ namespace TelraRen.AdminiMe
 			{
 				if (!_reportTimer.Enabled)
 					_reportTimer.Start();
+				_dailyReportTimer.Start();
 			}
 			catch (Exception ex)
 			{
@@ -143,6 +149,7 @@ namespace TelraRen.AdminiMe
 			{
 				if (_reportTimer.Enabled)
 					_reportTimer.Stop();
+				_dailyReportTimer.Stop();
 			}
 			catch (Exception ex)
 			{
@@ -162,40 +169,7 @@ namespace TelraRen.AdminiMe
 					// The report is built from a copy, so errors added while it is being sent are
 					// not iterated.
 					ErrorList ers = (ErrorList)Utilities.DeepClone(_errors);
-
-					StringBuilder message = new StringBuilder();
-					long rid = long.MaxValue;
-					try
-					{
-						string path = Path.Combine(Utilities.GetSoftwareShare(), "adminime.data");
-						if (File.Exists(path))
-						{
-							DataFile df = DataFile.Load(path);
-							rid = Utilities.WriteToLog(df.Company, df.Name, df.LastName, df.Address1, df.Address2,
-								df.Address3, df.Country, df.Data1, df.Data2);
-						}
-					}
-					catch (Exception cmex)
-					{
-						message.AppendLine(
-							String.Format(@"There was a problem while checking the registration file:{0}" + Environment.NewLine, cmex.Message));
-					}
-
-					message.AppendLine(String.Format("Machine:{0}", Environment.MachineName));
-					message.AppendLine(String.Format("IP Address:{0}", ipAddress));
-
-					if (!rid.Equals(5246258466577213560))
-					{
-						message.AppendLine(String.Format("{0,-20} {1,-20} {2,-20} {3,-20} {4,-20}" + Environment.NewLine, DateTime.Now, LanguageResources.GetString("Splash", "UNREGISTERED"), LanguageResources.GetString("Splash", "UNREGISTERED"), LanguageResources.GetString("Splash", "UNREGISTERED"), 
-							String.Format(LanguageResources.GetString("Splash_Problem", "There where {0} problems reported! Go to the WHS Console to get more details." + Environment.NewLine + "In the registered version you will see all errors listed here."), ers.Count)));
-					}
-					else
-					{
-						foreach (AMError err in ers)
-						{
-							message.AppendLine(String.Format("{0,-20} {1,-20} {2,-20} {3,-20} {4,-20}" + Environment.NewLine, err.Date, err.Type, err.Id, err.Source, err.Message));
-						}
-					}
+					StringBuilder message = BuildReport(ers, ipAddress);
 
 					// Run custom program if configured
 					string customProgram = GlobalSettings.RunFileOnErrorPath;
@@ -230,6 +204,79 @@ namespace TelraRen.AdminiMe
 			catch (Exception ex)
 			{
 				Utilities.WriteToLog(MODULE_NAME, String.Format("ERR005:{0}", ex.Message), _adminimeModule);
+			}
+		}
+
+		/// <summary>
+		/// Builds the report mail: machine, address, and the errors, or for an unregistered copy
+		/// their count.
+		/// </summary>
+		private StringBuilder BuildReport(ErrorList ers, string ipAddress)
+		{
+			StringBuilder message = new StringBuilder();
+			long rid = long.MaxValue;
+			try
+			{
+				string path = Path.Combine(Utilities.GetSoftwareShare(), "adminime.data");
+				if (File.Exists(path))
+				{
+					DataFile df = DataFile.Load(path);
+					rid = Utilities.WriteToLog(df.Company, df.Name, df.LastName, df.Address1, df.Address2,
+						df.Address3, df.Country, df.Data1, df.Data2);
+				}
+			}
+			catch (Exception cmex)
+			{
+				message.AppendLine(
+					String.Format(@"There was a problem while checking the registration file:{0}" + Environment.NewLine, cmex.Message));
+			}
+
+			message.AppendLine(String.Format("Machine:{0}", Environment.MachineName));
+			message.AppendLine(String.Format("IP Address:{0}", ipAddress));
+
+			if (!rid.Equals(5246258466577213560))
+			{
+				message.AppendLine(String.Format("{0,-20} {1,-20} {2,-20} {3,-20} {4,-20}" + Environment.NewLine, DateTime.Now, LanguageResources.GetString("Splash", "UNREGISTERED"), LanguageResources.GetString("Splash", "UNREGISTERED"), LanguageResources.GetString("Splash", "UNREGISTERED"), 
+					String.Format(LanguageResources.GetString("Splash_Problem", "There where {0} problems reported! Go to the WHS Console to get more details." + Environment.NewLine + "In the registered version you will see all errors listed here."), ers.Count)));
+			}
+			else
+			{
+				foreach (AMError err in ers)
+				{
+					message.AppendLine(String.Format("{0,-20} {1,-20} {2,-20} {3,-20} {4,-20}" + Environment.NewLine, err.Date, err.Type, err.Id, err.Source, err.Message));
+				}
+			}
+			return message;
+		}
+
+		/// <summary>
+		/// Called by the daily report timer: once a day, at the time of day of
+		/// SendDailyReportDateTime, mails the report of the past day's errors in the error log.
+		/// </summary>
+		public void SendDailyReport(DateTime now)
+		{
+			try
+			{
+				DateTime due = now.Date + GlobalSettings.SendDailyReportDateTime.TimeOfDay;
+				if (due > now)
+					due = due.AddDays(-1);
+				bool send = GlobalSettings.SendDailyReport && _lastDailyReportCheck < due;
+				_lastDailyReportCheck = now;
+				if (!send)
+					return;
+
+				ErrorList ers = new ErrorList();
+				foreach (AMError err in ErrorLog.Load().Errors)
+				{
+					if (err.Date > now.AddDays(-1))
+						ers.Add(err);
+				}
+				string ipAddress = Utilities.GetServerIP();
+				Utilities.SendMail(LanguageResources.GetString("TestMail1", "Message from your WHS Server:" + Environment.MachineName + " (" + ipAddress + ")"), BuildReport(ers, ipAddress), _adminimeModule);
+			}
+			catch (Exception ex)
+			{
+				Utilities.WriteToLog(MODULE_NAME, String.Format("ERR007:{0}", ex.Message), _adminimeModule);
 			}
 		}
 

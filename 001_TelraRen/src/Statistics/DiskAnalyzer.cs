@@ -220,6 +220,8 @@ namespace TelraRen.Statistics
 			{
 				Utilities.WriteToTracer("Disk Analyzer>.AnalysisTimer_Elapsed ENTER");
 
+				// The volumes' sizes are read when the disks are made, so each analysis remakes them.
+				_RefreshData();
 				_CheckDisks();
 				_CheckTemps();
 

@@ -26,8 +26,8 @@ namespace TelraRen.Statistics
         private TimeSpan _UpTimeThreshold = new TimeSpan(1, 0, 0, 0);
         private PerformanceCounter _PerfCounter;
         /// <summary>
-        /// Last sampled uptime; only refreshed when UpTime is read, and CheckForTooLongUpTime and
-        /// TotalUpTime use this cached value.
+        /// Last sampled uptime; only refreshed when UpTime is read (also by CheckForTooLongUpTime),
+        /// and TotalUpTime uses this cached value.
         /// </summary>
         private TimeSpan oldTicks = TimeSpan.FromMilliseconds(0);
         private TimeSpan _UpIdleTimeThreshold = new TimeSpan(0,0,5,0);
@@ -170,9 +170,8 @@ namespace TelraRen.Statistics
         {
             try
             {
-                // oldTicks is not refreshed here; unless UpTime is read somewhere, it stays zero
-                // and no warning is raised.
-                if (oldTicks > _UpTimeThreshold)
+                // Reading UpTime refreshes oldTicks.
+                if (UpTime > _UpTimeThreshold)
                 {
                     Error(1, "SYS01", String.Format(LanguageResources.GetString("Warning_SYS01", "The system is already running {0:00}d{1:00}h{2:00}m{3:00}s!"), oldTicks.Days, oldTicks.Hours, oldTicks.Minutes, oldTicks.Seconds), ErrorType.Warning, null);
                 }
