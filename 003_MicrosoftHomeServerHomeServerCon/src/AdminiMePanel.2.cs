@@ -57,6 +57,40 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             }
         }
 
+        /// <summary>
+        /// Shows the stored safety actions and the settings of the CPU01, CPU02 and MEM01 warnings
+        /// on the Extra tab, each value at the nearest bound of its box. Meanwhile the handlers
+        /// neither store nor mark an analyzer.
+        /// </summary>
+        private void _LoadSafetySettings()
+        {
+            m_LoadingSafetySettings = true;
+            try
+            {
+                _ShowInRange(CPUPercentageNumericUpDown, GlobalSettings.CpuThresHold);
+                _ShowInRange(CPUMinutesNumericUpDown, GlobalSettings.CpuThresHoldTimeSpan);
+                _ShowInRange(CPUTemperatureNumericUpDown, GlobalSettings.CpuTemperatureThresHold);
+                _ShowInRange(CPUTemperatureMinutesNumericUpDown, GlobalSettings.CpuTemperatureThresHoldTimeSpan);
+                _ShowInRange(MemoryPercentageNumericUpDown, GlobalSettings.MemoryThresHold);
+                _ShowInRange(MemoryMinutesNumericUpDown, GlobalSettings.MemoryThresHoldTimeSpan);
+                // The action combo indices come straight from the registry, defaulting to 0. A
+                // stored value outside the item range makes the setter throw, and the outer
+                // catch reports that as MAIN007.
+                MemoryActionsCombobox.SelectedIndex = RegistryUtilities.RegistryReadInt32TelraRen("Safety\\MEM01", "Action", 0);
+                CpuUsageActionsCombobox.SelectedIndex = RegistryUtilities.RegistryReadInt32TelraRen("Safety\\CPU01", "Action", 0);
+                CpuTemperatureActionsCombobox.SelectedIndex = RegistryUtilities.RegistryReadInt32TelraRen("Safety\\CPU02", "Action", 0);
+            }
+            finally
+            {
+                m_LoadingSafetySettings = false;
+            }
+        }
+
+        private static void _ShowInRange(NumericUpDown box, decimal value)
+        {
+            box.Value = Math.Max(box.Minimum, Math.Min(box.Maximum, value));
+        }
+
         private void _CreateLoggingColumnHeaders()
         {
             // Clear removes both items and columns, so the headers can be rebuilt without piling

@@ -37,10 +37,11 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                 if (MainTabPage.SelectedTab == ServerTabPage)
                 {
                     RunBrowseButton.Size = new System.Drawing.Size(25, 21);
-                    // A pending analyzer restart is applied by clicking Apply when the user
-                    // returns to the Server tab. This means settings changed on the Configure tab
-                    // take effect without a separate click.
-                    if (m_AnalyzersToRestart0 != AnalyzerType.None) ApplyButton.PerformClick();
+                    // A pending analyzer restart is applied by Apply's handler when the user
+                    // returns to the Server tab (PerformClick does nothing on a hidden page). This
+                    // means settings changed on the Configure tab take effect without a separate click.
+                    // The panel's starting Undetected status marks no analyzer and is not applied.
+                    if ((m_AnalyzersToRestart0 & AnalyzerType.ALL) != AnalyzerType.None) ApplyButton_Click(null, null);
 
                     // Only one refresh timer runs at a time, and it matches the visible tab. The
                     // other tabs stop both timers.
@@ -51,6 +52,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                 {
                     m_DataRefreshTimer.Stop();
                     m_ExtraDataRefreshTimer.Start();
+                    _LoadSafetySettings();
 
                     Apply2Button.Location = new Point(851, 144);
                 }
@@ -195,12 +197,6 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
 
                     RunProcessPathTextBox.Text = GlobalSettings.RunFileOnErrorPath;
                     RunProcessCommandlineTextBox.Text = GlobalSettings.RunFileOnErrorCommandline;
-                    // The action combo indices come straight from the registry, defaulting to 0. A
-                    // stored value outside the item range makes the setter throw, and the outer
-                    // catch reports that as MAIN007.
-                    MemoryActionsCombobox.SelectedIndex = RegistryUtilities.RegistryReadInt32TelraRen("Safety\\MEM01", "Action", 0);
-                    CpuUsageActionsCombobox.SelectedIndex = RegistryUtilities.RegistryReadInt32TelraRen("Safety\\CPU01", "Action", 0);
-                    CpuTemperatureActionsCombobox.SelectedIndex = RegistryUtilities.RegistryReadInt32TelraRen("Safety\\CPU02", "Action", 0);
 
                     DownloadQuotaPerdiodCombobox.SelectedIndex = GlobalSettings.DownloadQuotaPeriod;
                     UploadQuotaPerdiodCombobox.SelectedIndex = GlobalSettings.UploadQuotaPeriod;

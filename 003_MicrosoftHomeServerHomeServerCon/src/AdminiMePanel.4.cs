@@ -197,23 +197,19 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                         return;
                     }
 
-                    // The name is added to the list before the illegal-character check below. A
-                    // rejected name therefore stays visible in the list even though it is never
-                    // stored in GlobalSettings.
+                    if (Utilities.HasIllegalCharacters(ShortcutNameTextbox.Text))
+                    {
+                        // A rejected name returns before it is added to the list or saved.
+                        UIMessage.ShowWarningMessage(string.Format(LanguageResources.GetString("ApplicationError_IllegalChars", "The name contains illegal characters! Cannot contain: [ ] : / \\* ? < > | \" ") + "",new object[] { }));
+                        return;
+                    }
+
                     if (ShortcutsListBox.Items.IndexOf(ShortcutNameTextbox.Text) < 0)
                     {
                         ShortcutsListBox.Items.Add(ShortcutNameTextbox.Text);
                     }
 
                     ShortcutInfo shortcutInfo = new ShortcutInfo();
-
-                    if (Utilities.HasIllegalCharacters(ShortcutNameTextbox.Text))
-                    {
-                        // A rejected name returns before anything is saved, but it has already
-                        // been added to the list above.
-                        UIMessage.ShowWarningMessage(string.Format(LanguageResources.GetString("ApplicationError_IllegalChars", "The name contains illegal characters! Cannot contain: [ ] : / \\* ? < > | \" ") + "",new object[] { }));
-                        return;
-                    }
 
                     shortcutInfo.Name = ShortcutNameTextbox.Text;
                     shortcutInfo.Path = ShortcutPathTextbox.Text;
@@ -508,9 +504,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                         return;
                     }
 
-					// The multiple view is stored before the layout check. With exactly 3
-					// processors, neither layout branch runs, so the preference is saved but the
-					// combined view stays visible.
+					// The multiple view is stored before the layout check.
 					RegistryUtilities.RegistryWriteTelraRen(string.Empty, "CpuView", "CpuMultipleView");
 
                     if (m_AdminiMeAnalyzer.ProcessorCount == 2)
@@ -531,12 +525,12 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                         CpuView3.Visible = false;
                         CpuView4.Visible = false;
                     }
-                    else if (m_AdminiMeAnalyzer.ProcessorCount >= 4)
+                    else if (m_AdminiMeAnalyzer.ProcessorCount >= 3)
                     {
 
                         CpuView.Visible = false;
 
-                        // Four or more processors use four 105-pixel panels that start at 10, 124,
+                        // Three or more processors use four 105-pixel panels that start at 10, 124,
                         // 239 and 353. Only the first four processors get a panel.
                         CpuView1.Left = 10;
                         CpuView1.Width = 105;

@@ -673,6 +673,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                 // The sender decides which safety key is written. Each combo box stores its
                 // SelectedIndex as the Action value under its own key, and an unknown sender
                 // writes nothing.
+                if (m_LoadingSafetySettings) return;
                 if (sender == CpuUsageActionsCombobox)
                 {
                     RegistryUtilities.RegistryWriteTelraRen(@"Safety\CPU01", "Action", CpuUsageActionsCombobox.SelectedIndex);
@@ -707,18 +708,22 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
         {
             try
             {
-                // The minutes boxes only refresh the matching analyzer's status. No value is
-                // stored here.
+                // The minutes boxes store the time span of their warning, the same setting the
+                // Configure tab edits, and mark the matching analyzer.
+                if (m_LoadingSafetySettings) return;
                 if (sender == CPUMinutesNumericUpDown)
                 {
+                    GlobalSettings.CpuThresHoldTimeSpan = CPUMinutesNumericUpDown.Value;
                     _SetAnalyzerStatus(AnalyzerType.ProcessorAnalyzer);
                 }
                 else if (sender == CPUTemperatureMinutesNumericUpDown)
                 {
+                    GlobalSettings.CpuTemperatureThresHoldTimeSpan = CPUTemperatureMinutesNumericUpDown.Value;
                     _SetAnalyzerStatus(AnalyzerType.ProcessorAnalyzer);
                 }
                 else if (sender == MemoryMinutesNumericUpDown)
                 {
+                    GlobalSettings.MemoryThresHoldTimeSpan = MemoryMinutesNumericUpDown.Value;
                     _SetAnalyzerStatus(AnalyzerType.MemoryAnalyzer);
                 }
             }
@@ -740,18 +745,22 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
         {
             try
             {
-                // The value boxes only refresh the matching analyzer's status. No value is stored
-                // here.
+                // The value boxes store the threshold of their warning, the same setting the
+                // Configure tab edits, and mark the matching analyzer.
+                if (m_LoadingSafetySettings) return;
                 if (sender == CPUPercentageNumericUpDown)
                 {
+                    GlobalSettings.CpuThresHold = CPUPercentageNumericUpDown.Value;
                     _SetAnalyzerStatus(AnalyzerType.ProcessorAnalyzer);
                 }
                 else if (sender == CPUTemperatureNumericUpDown)
                 {
+                    GlobalSettings.CpuTemperatureThresHold = CPUTemperatureNumericUpDown.Value;
                     _SetAnalyzerStatus(AnalyzerType.ProcessorAnalyzer);
                 }
                 else if (sender == MemoryPercentageNumericUpDown)
                 {
+                    GlobalSettings.MemoryThresHold = MemoryPercentageNumericUpDown.Value;
                     _SetAnalyzerStatus(AnalyzerType.MemoryAnalyzer);
                 }
             }

@@ -181,6 +181,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe {
         private RealTimeInfo m_RealTimeInfo;
         private AnalyzerType m_AnalyzersToRestart0;
         private bool m_FirstTimeStorage = false;
+        private bool m_LoadingSafetySettings = false;
         private TelrarenLabel DiskLabelFree;
         private TelrarenLabel DiskLabelUsed;
         private ToolStripButton CommunicationSettingsButton;
