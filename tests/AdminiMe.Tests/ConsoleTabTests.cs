@@ -154,6 +154,8 @@ namespace AdminiMe.Tests
 			format.SelectedIndex = 0;
 			Assert.Equal(60m, threshold.Value);
 			Assert.Equal(TemperatureFormat.Celcius, GlobalSettings.TemperatureFormat);
+			string formatted;
+			Assert.Equal(60m, GlobalSettings.FormatTemperature(60, out formatted));
 		}
 
 		[Fact]
@@ -179,6 +181,11 @@ namespace AdminiMe.Tests
 			Assert.DoesNotContain("First", shortcuts.Items.Cast<string>());
 			Assert.Equal(Enumerable.Range(0, shortcuts.Items.Count), shortcuts.Items.Cast<string>().Select(n => GlobalSettings.GetShortcutInfo(n).Index));
 
+			Field<TextBox>("ShortcutNameTextbox").Text = "Bad:Name";
+			Handle("ShortcutAddButton_Click", null);
+			Assert.Contains("illegal characters", Messages());
+			Assert.DoesNotContain("Bad:Name", shortcuts.Items.Cast<string>());
+
 			ToolStripDropDownButton menu = Field<ToolStripDropDownButton>("ShortcutsDropDownButton");
 			Assert.DoesNotContain(menu.DropDownItems.Cast<ToolStripItem>(), i => i.Text.Equals("First", StringComparison.OrdinalIgnoreCase));
 			menu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text.Equals("Second", StringComparison.OrdinalIgnoreCase)).PerformClick();
@@ -186,13 +193,40 @@ namespace AdminiMe.Tests
 		}
 
 		[Fact]
-		public void ExtraTabListsTheTopConsumersAndSavesTheSafetyActions()
+		public void ReturningToTheServerTabAppliesOnlyRealChanges()
 		{
 			Show("ExtraTabPage");
+			Show("ServerTabPage");
+			Assert.Equal(0, RegistryUtilities.RegistryReadInt32TelraRen(string.Empty, "RestartAnalyzers", 0));
+			Show("ConfigureTabPage");
+			Assert.Equal(AnalyzerType.None, Field<AnalyzerType>("m_AnalyzersToRestart0"));
+			Field<NumericUpDown>("MemoryTreshHoldNumericUpDown").Value = 65;
+			Show("ServerTabPage");
+
+			Assert.Equal(AnalyzerType.MemoryAnalyzer, (AnalyzerType)RegistryUtilities.RegistryReadInt32TelraRen(string.Empty, "RestartAnalyzers", 0));
+			Assert.Equal(AnalyzerType.None, Field<AnalyzerType>("m_AnalyzersToRestart0"));
+		}
+
+		[Fact]
+		public void ExtraTabListsTheTopConsumersShowsAndSavesTheSafetySettings()
+		{
+			RegistryUtilities.RegistryWriteTelraRen(@"Safety\MEM01", "Action", 2);
+			GlobalSettings.MemoryThresHold = 70;
+			GlobalSettings.CpuThresHoldTimeSpan = 120;
+			Show("ExtraTabPage");
 			Assert.True(Pump(() => Field<ListBox>("TopCpuConsumersListbox").Items.Count > 0 && Field<ListBox>("TopMemoryConsumersListbox").Items.Count > 0));
+			Assert.Equal(2, Field<ComboBox>("MemoryActionsCombobox").SelectedIndex);
+			Assert.Equal(70m, Field<NumericUpDown>("MemoryPercentageNumericUpDown").Value);
+			// Shown at the box's bound, and left as stored.
+			Assert.Equal(60m, Field<NumericUpDown>("CPUMinutesNumericUpDown").Value);
+			Assert.Equal(120m, GlobalSettings.CpuThresHoldTimeSpan);
+			Assert.Equal(AnalyzerType.None, Field<AnalyzerType>("m_AnalyzersToRestart0") & AnalyzerType.ALL);
 
 			Field<ComboBox>("CpuTemperatureActionsCombobox").SelectedIndex = 3;
+			Field<NumericUpDown>("CPUPercentageNumericUpDown").Value = 85;
 			Assert.Equal(3, RegistryUtilities.RegistryReadInt32TelraRen(@"Safety\CPU02", "Action", 0));
+			Assert.Equal(85m, GlobalSettings.CpuThresHold);
+			Assert.Equal(AnalyzerType.ProcessorAnalyzer, Field<AnalyzerType>("m_AnalyzersToRestart0") & AnalyzerType.ALL);
 		}
 
 		[Fact]

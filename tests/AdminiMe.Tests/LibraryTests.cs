@@ -30,19 +30,6 @@ namespace AdminiMe.Tests
 			GlobalSettings.EventLogs = new StringList { "Application", "System" };
 			Assert.Equal(new[] { "Application", "System" }, GlobalSettings.EventLogs.ToArray());
 		}
-
-		[Fact]
-		public void CpuTemperatureRangeFollowsTheTemperatureFormat()
-		{
-			GlobalSettings.TemperatureFormat = TemperatureFormat.Fahrenheit;
-			GlobalSettings.CpuTemperatureThresHold = 150;
-			Assert.Equal(150m, GlobalSettings.CpuTemperatureThresHold);
-
-			GlobalSettings.TemperatureFormat = TemperatureFormat.Celcius;
-			Assert.Equal(60m, GlobalSettings.CpuTemperatureThresHold);
-			string formatted;
-			Assert.Equal(60m, GlobalSettings.FormatTemperature(60, out formatted));
-		}
 	}
 
 	public class ErrorReporterTests : RegistryTest
@@ -58,9 +45,12 @@ namespace AdminiMe.Tests
 			ErrorReporter reporter = new ErrorReporter(AdminiMeModule.Service);
 			reporter.AddError(DiskFull("first"));
 			reporter.AddError(DiskFull("same error, other message"));
+			// The disk number of HDD03 is boxed anew for each warning.
+			reporter.AddError(new AMError(AnalyzerType.Disk, 3, "HDD03", "hot", "Disk Analyzer", ErrorType.Warning, 0));
+			reporter.AddError(new AMError(AnalyzerType.Disk, 3, "HDD03", "hot", "Disk Analyzer", ErrorType.Warning, 0));
 
-			Assert.Equal(1, reporter.ErrorCount);
-			AMError logged = ErrorLog.Load().Errors.Cast<AMError>().Single();
+			Assert.Equal(2, reporter.ErrorCount);
+			AMError logged = ErrorLog.Load().Errors.Cast<AMError>().First();
 			Assert.Equal("HDD02", logged.Id);
 			Assert.Equal("first", logged.Message);
 			reporter.Stop();
@@ -89,31 +79,37 @@ namespace AdminiMe.Tests
 		}
 
 		[Fact]
-		public void SendMailReportsTheFailureWhenNoServerAnswers()
+		public void DailyReportMailsThePastDaysErrorsOnceAtItsTimeOfDay()
 		{
-			UseLocalMailServer(1);
+			using (SmtpSink smtp = new SmtpSink())
+			{
+				UseLocalMailServer(smtp.Port);
+				ErrorLog log = new ErrorLog();
+				AMError old = DiskFull("two days ago");
+				old.Date = DateTime.Now.AddDays(-2);
+				log.AddError(old);
+				log.AddError(DiskFull("today"));
+				log.Save();
+				ErrorReporter reporter = new ErrorReporter(AdminiMeModule.Service);
+				reporter.Stop();
+				DateTime now = DateTime.Now;
 
-			Assert.NotEqual(string.Empty, ErrorReporter.Test(AdminiMeModule.Console));
+				GlobalSettings.SendDailyReportDateTime = now.AddMinutes(1);
+				reporter.SendDailyReport(now.AddMinutes(2));
+				Assert.Empty(smtp.Messages);
+
+				GlobalSettings.SendDailyReport = true;
+				GlobalSettings.SendDailyReportDateTime = now.AddMinutes(3);
+				reporter.SendDailyReport(now.AddMinutes(2));
+				reporter.SendDailyReport(now.AddMinutes(4));
+				reporter.SendDailyReport(now.AddMinutes(5));
+				Assert.Contains("There where 1 problems reported", smtp.Messages.Single());
+			}
 		}
 	}
 
 	public class StatisticsTests : RegistryTest
 	{
-		[Fact]
-		public void StartAndStopAreCountedInTheRegistry()
-		{
-			TimeManager manager = new TimeManager(AdminiMeModule.Service);
-			manager.AddStarts();
-			System.Threading.Thread.Sleep(200);
-			manager.AddStop();
-			manager.AddStarts();
-
-			TimeStatistics statistics = manager.GetStatistics();
-			Assert.Equal(2, statistics.NumberOfStarts);
-			Assert.True(RegistryUtilities.RegistryReadTimeSpanTelraRen("Stats", "TotalUptime") >= TimeSpan.FromMilliseconds(200));
-			Assert.True((DateTime.Now - statistics.LastStopDate).TotalMinutes < 1);
-		}
-
 		[Fact]
 		public void LongestUptimeComesFromTheStatisticsTable()
 		{
@@ -127,25 +123,6 @@ namespace AdminiMe.Tests
 			Assert.Equal(TimeSpan.FromHours(3), statistics.LongestUpTime);
 			Assert.Equal(start.AddDays(1), statistics.LongestUpTimeDate);
 			File.Delete(Path.Combine(System.Windows.Forms.Application.StartupPath, "adminime.stats"));
-		}
-	}
-
-	public class DiskAnalyzerTests : RegistryTest
-	{
-		[Fact]
-		public void DriveOverItsQuotaRaisesHdd02()
-		{
-			DiskAnalyzer analyzer = new DiskAnalyzer(100, true, AdminiMeModule.Service);
-			DiskVolume drive = QuotaOnFirstUsedVolume(analyzer.PhysicalDisks);
-
-			AMError raised = null;
-			analyzer.OnError += delegate(AMError error) { if (error.Id == "HDD02") raised = error; };
-			Assert.True(analyzer.Start());
-			Assert.True(WaitFor(() => raised != null));
-			analyzer.Stop();
-
-			Assert.Equal(ErrorType.Warning, raised.Type);
-			Assert.Equal(drive.DriveLetter, raised.ExtraData);
 		}
 	}
 }

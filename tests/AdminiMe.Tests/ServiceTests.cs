@@ -41,9 +41,13 @@ namespace AdminiMe.Tests
 			Assert.Equal(1, RegistryUtilities.RegistryReadInt32TelraRen("Stats", "Starts", 0));
 			System.Threading.Thread.Sleep(100);
 			service.Stop();
+			service.Start();
 
-			Assert.True((DateTime.Now - RegistryUtilities.RegistryReadDateTimeTelraRen("Stats", "LastStop")).TotalMinutes < 1);
-			Assert.True(RegistryUtilities.RegistryReadTimeSpanTelraRen("Stats", "TotalUptime") > TimeSpan.Zero);
+			TimeStatistics statistics = new TimeManager(AdminiMeModule.Console).GetStatistics();
+			Assert.Equal(2, statistics.NumberOfStarts);
+			Assert.True((DateTime.Now - statistics.LastStopDate).TotalMinutes < 1);
+			Assert.True(RegistryUtilities.RegistryReadTimeSpanTelraRen("Stats", "TotalUptime") >= TimeSpan.FromMilliseconds(100));
+			service.Stop();
 		}
 
 		[Fact]
@@ -51,7 +55,12 @@ namespace AdminiMe.Tests
 		{
 			HostedService service = new HostedService();
 			service.Start();
+			System.Timers.Timer analyzers = (System.Timers.Timer)typeof(AdminiMeAnalyzer).GetField("_restartRequestTimer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service.Analyzer);
 			service.Power(System.ServiceProcess.PowerBroadcastStatus.Suspend);
+			Assert.False(analyzers.Enabled);
+			// A wake with nobody at the server sends only ResumeAutomatic.
+			service.Power(System.ServiceProcess.PowerBroadcastStatus.ResumeAutomatic);
+			Assert.True(analyzers.Enabled);
 			service.Power(System.ServiceProcess.PowerBroadcastStatus.ResumeSuspend);
 			service.Shutdown();
 
@@ -69,11 +78,13 @@ namespace AdminiMe.Tests
 				GlobalSettings.AnalysisInterval = 10;
 				HostedService service = new HostedService();
 				service.Start();
-				QuotaOnFirstUsedVolume(service.Analyzer.PhysicalDisks);
+				DiskVolume drive = QuotaOnFirstUsedVolume(service.Analyzer.PhysicalDisks);
 
 				Assert.True(WaitFor(() => smtp.Messages.Count > 0, 75000));
 				// Each analysis repeats the error; until the report it is logged once.
-				Assert.Single(ErrorLog.Load().Errors.Cast<AMError>(), e => e.Id == "HDD02");
+				AMError logged = Assert.Single(ErrorLog.Load().Errors.Cast<AMError>(), e => e.Id == "HDD02");
+				Assert.Equal(ErrorType.Warning, logged.Type);
+				Assert.Equal(drive.DriveLetter, logged.ExtraData);
 				service.Stop();
 
 				Assert.Contains("There where 1 problems reported", smtp.Messages[0]);
