@@ -161,44 +161,49 @@ namespace TelraRen.AdminiMe
 		{
 			try
 			{
-				if (_errors.Count > 0)
+				// The report timer and the daily report timer take turns: Mono's registry loses
+				// settings that two threads read at once.
+				lock (_errors)
 				{
-					string ipAddress = Utilities.GetServerIP();
-
-					Utilities.WriteToLog(MODULE_NAME, String.Format("Errors to report:{0}", _errors.Count), _adminimeModule);
-					// The report is built from a copy, so errors added while it is being sent are
-					// not iterated.
-					ErrorList ers = (ErrorList)Utilities.DeepClone(_errors);
-					StringBuilder message = BuildReport(ers, ipAddress);
-
-					// Run custom program if configured
-					string customProgram = GlobalSettings.RunFileOnErrorPath;
-					// An empty path skips the program. A program that fails to start is only
-					// logged and does not stop the mail.
-					if (customProgram.Length > 0 && File.Exists(customProgram))
+					if (_errors.Count > 0)
 					{
-						try
-						{
-							ProcessStartInfo prog = new ProcessStartInfo();
-							prog.UseShellExecute = true;
-							prog.FileName = customProgram;
-							prog.Arguments = GlobalSettings.RunFileOnErrorCommandline;
+						string ipAddress = Utilities.GetServerIP();
 
-							Utilities.WriteToLog(MODULE_NAME, String.Format("Start Process:{0}, Commandline:{1}", customProgram, prog.Arguments), _adminimeModule);
+						Utilities.WriteToLog(MODULE_NAME, String.Format("Errors to report:{0}", _errors.Count), _adminimeModule);
+						// The report is built from a copy, so errors added while it is being sent are
+						// not iterated.
+						ErrorList ers = (ErrorList)Utilities.DeepClone(_errors);
+						StringBuilder message = BuildReport(ers, ipAddress);
 
-							Process.Start(prog);
-						}
-						catch (Exception proex)
+						// Run custom program if configured
+						string customProgram = GlobalSettings.RunFileOnErrorPath;
+						// An empty path skips the program. A program that fails to start is only
+						// logged and does not stop the mail.
+						if (customProgram.Length > 0 && File.Exists(customProgram))
 						{
-							Utilities.WriteToLog(MODULE_NAME, String.Format("There was a problem while running the process upon reporting:{0}", proex.Message), _adminimeModule);
+							try
+							{
+								ProcessStartInfo prog = new ProcessStartInfo();
+								prog.UseShellExecute = true;
+								prog.FileName = customProgram;
+								prog.Arguments = GlobalSettings.RunFileOnErrorCommandline;
+
+								Utilities.WriteToLog(MODULE_NAME, String.Format("Start Process:{0}, Commandline:{1}", customProgram, prog.Arguments), _adminimeModule);
+
+								Process.Start(prog);
+							}
+							catch (Exception proex)
+							{
+								Utilities.WriteToLog(MODULE_NAME, String.Format("There was a problem while running the process upon reporting:{0}", proex.Message), _adminimeModule);
+							}
 						}
+
+						Utilities.SendMail(LanguageResources.GetString("TestMail1", "Message from your WHS Server:" + Environment.MachineName + " (" + ipAddress + ")"), message, _adminimeModule);
+						// The list is cleared only after the mail call, so a failure before that point
+						// keeps the errors for the next report. After clearing, errors reported
+						// earlier are accepted again as new.
+						_errors.Clear();
 					}
-
-					Utilities.SendMail(LanguageResources.GetString("TestMail1", "Message from your WHS Server:" + Environment.MachineName + " (" + ipAddress + ")"), message, _adminimeModule);
-					// The list is cleared only after the mail call, so a failure before that point
-					// keeps the errors for the next report. After clearing, errors reported
-					// earlier are accepted again as new.
-					_errors.Clear();
 				}
 			}
 			catch (Exception ex)
@@ -257,22 +262,25 @@ namespace TelraRen.AdminiMe
 		{
 			try
 			{
-				DateTime due = now.Date + GlobalSettings.SendDailyReportDateTime.TimeOfDay;
-				if (due > now)
-					due = due.AddDays(-1);
-				bool send = GlobalSettings.SendDailyReport && _lastDailyReportCheck < due;
-				_lastDailyReportCheck = now;
-				if (!send)
-					return;
-
-				ErrorList ers = new ErrorList();
-				foreach (AMError err in ErrorLog.Load().Errors)
+				lock (_errors)
 				{
-					if (err.Date > now.AddDays(-1))
-						ers.Add(err);
+					DateTime due = now.Date + GlobalSettings.SendDailyReportDateTime.TimeOfDay;
+					if (due > now)
+						due = due.AddDays(-1);
+					bool send = GlobalSettings.SendDailyReport && _lastDailyReportCheck < due;
+					_lastDailyReportCheck = now;
+					if (!send)
+						return;
+
+					ErrorList ers = new ErrorList();
+					foreach (AMError err in ErrorLog.Load().Errors)
+					{
+						if (err.Date > now.AddDays(-1))
+							ers.Add(err);
+					}
+					string ipAddress = Utilities.GetServerIP();
+					Utilities.SendMail(LanguageResources.GetString("TestMail1", "Message from your WHS Server:" + Environment.MachineName + " (" + ipAddress + ")"), BuildReport(ers, ipAddress), _adminimeModule);
 				}
-				string ipAddress = Utilities.GetServerIP();
-				Utilities.SendMail(LanguageResources.GetString("TestMail1", "Message from your WHS Server:" + Environment.MachineName + " (" + ipAddress + ")"), BuildReport(ers, ipAddress), _adminimeModule);
 			}
 			catch (Exception ex)
 			{
