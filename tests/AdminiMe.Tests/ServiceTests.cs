@@ -80,11 +80,12 @@ namespace AdminiMe.Tests
 				service.Start();
 				DiskVolume drive = QuotaOnFirstUsedVolume(service.Analyzer.PhysicalDisks);
 
-				Assert.True(WaitFor(() => smtp.Messages.Count > 0, 75000));
-				// Each analysis repeats the error; until the report it is logged once.
+				// Each analysis (every 10 s) repeats the error; until the report at one minute it is logged once.
+				System.Threading.Thread.Sleep(35000);
 				AMError logged = Assert.Single(ErrorLog.Load().Errors.Cast<AMError>(), e => e.Id == "HDD02");
 				Assert.Equal(ErrorType.Warning, logged.Type);
 				Assert.Equal(drive.DriveLetter, logged.ExtraData);
+				Assert.True(WaitFor(() => smtp.Messages.Count > 0, 75000));
 				service.Stop();
 
 				Assert.Contains("There where 1 problems reported", smtp.Messages[0]);

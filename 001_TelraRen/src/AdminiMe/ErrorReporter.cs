@@ -22,6 +22,7 @@ namespace TelraRen.AdminiMe
 		private TelraRenTimer _reportTimer;
 		private TelraRenTimer _dailyReportTimer;
 		private DateTime _lastDailyReportCheck = DateTime.Now;
+		private readonly object _sendLock = new object();
 		private ErrorLog errorLog;
 		private WHSInfoIF.WHSInfoClass notification;
 		private AdminiMeModule _adminimeModule;
@@ -163,7 +164,7 @@ namespace TelraRen.AdminiMe
 			{
 				// The report timer and the daily report timer take turns: Mono's registry loses
 				// settings that two threads read at once.
-				lock (_errors)
+				lock (_sendLock)
 				{
 					if (_errors.Count > 0)
 					{
@@ -262,7 +263,7 @@ namespace TelraRen.AdminiMe
 		{
 			try
 			{
-				lock (_errors)
+				lock (_sendLock)
 				{
 					DateTime due = now.Date + GlobalSettings.SendDailyReportDateTime.TimeOfDay;
 					if (due > now)
@@ -273,10 +274,14 @@ namespace TelraRen.AdminiMe
 						return;
 
 					ErrorList ers = new ErrorList();
-					foreach (AMError err in ErrorLog.Load().Errors)
+					// AddError writes the error log under this lock.
+					lock (_errors)
 					{
-						if (err.Date > now.AddDays(-1))
-							ers.Add(err);
+						foreach (AMError err in ErrorLog.Load().Errors)
+						{
+							if (err.Date > now.AddDays(-1))
+								ers.Add(err);
+						}
 					}
 					string ipAddress = Utilities.GetServerIP();
 					Utilities.SendMail(LanguageResources.GetString("TestMail1", "Message from your WHS Server:" + Environment.MachineName + " (" + ipAddress + ")"), BuildReport(ers, ipAddress), _adminimeModule);
