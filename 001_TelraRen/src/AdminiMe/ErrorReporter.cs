@@ -62,15 +62,20 @@ namespace TelraRen.AdminiMe
 
 		private void ReportTimer_Elapsed(object sender, ElapsedEventArgs e)
 		{
-			SendErrors();
-
-			// A changed interval setting takes effect after the next report. Until then the old
-			// period runs.
-			if (GlobalSettings.ReporterInterval * 60 * 1000 != _reportTimer.Interval)
+			// The report timer and the daily report timer take turns: Mono's registry loses
+			// settings that two threads read at once.
+			lock (_sendLock)
 			{
-				Stop();
-				_reportTimer.Interval = GlobalSettings.ReporterInterval * 60 * 1000;
-				Start();
+				SendErrors();
+
+				// A changed interval setting takes effect after the next report. Until then the old
+				// period runs.
+				if (GlobalSettings.ReporterInterval * 60 * 1000 != _reportTimer.Interval)
+				{
+					Stop();
+					_reportTimer.Interval = GlobalSettings.ReporterInterval * 60 * 1000;
+					Start();
+				}
 			}
 		}
 
@@ -162,49 +167,44 @@ namespace TelraRen.AdminiMe
 		{
 			try
 			{
-				// The report timer and the daily report timer take turns: Mono's registry loses
-				// settings that two threads read at once.
-				lock (_sendLock)
+				if (_errors.Count > 0)
 				{
-					if (_errors.Count > 0)
+					string ipAddress = Utilities.GetServerIP();
+
+					Utilities.WriteToLog(MODULE_NAME, String.Format("Errors to report:{0}", _errors.Count), _adminimeModule);
+					// The report is built from a copy, so errors added while it is being sent are
+					// not iterated.
+					ErrorList ers = (ErrorList)Utilities.DeepClone(_errors);
+					StringBuilder message = BuildReport(ers, ipAddress);
+
+					// Run custom program if configured
+					string customProgram = GlobalSettings.RunFileOnErrorPath;
+					// An empty path skips the program. A program that fails to start is only
+					// logged and does not stop the mail.
+					if (customProgram.Length > 0 && File.Exists(customProgram))
 					{
-						string ipAddress = Utilities.GetServerIP();
-
-						Utilities.WriteToLog(MODULE_NAME, String.Format("Errors to report:{0}", _errors.Count), _adminimeModule);
-						// The report is built from a copy, so errors added while it is being sent are
-						// not iterated.
-						ErrorList ers = (ErrorList)Utilities.DeepClone(_errors);
-						StringBuilder message = BuildReport(ers, ipAddress);
-
-						// Run custom program if configured
-						string customProgram = GlobalSettings.RunFileOnErrorPath;
-						// An empty path skips the program. A program that fails to start is only
-						// logged and does not stop the mail.
-						if (customProgram.Length > 0 && File.Exists(customProgram))
+						try
 						{
-							try
-							{
-								ProcessStartInfo prog = new ProcessStartInfo();
-								prog.UseShellExecute = true;
-								prog.FileName = customProgram;
-								prog.Arguments = GlobalSettings.RunFileOnErrorCommandline;
+							ProcessStartInfo prog = new ProcessStartInfo();
+							prog.UseShellExecute = true;
+							prog.FileName = customProgram;
+							prog.Arguments = GlobalSettings.RunFileOnErrorCommandline;
 
-								Utilities.WriteToLog(MODULE_NAME, String.Format("Start Process:{0}, Commandline:{1}", customProgram, prog.Arguments), _adminimeModule);
+							Utilities.WriteToLog(MODULE_NAME, String.Format("Start Process:{0}, Commandline:{1}", customProgram, prog.Arguments), _adminimeModule);
 
-								Process.Start(prog);
-							}
-							catch (Exception proex)
-							{
-								Utilities.WriteToLog(MODULE_NAME, String.Format("There was a problem while running the process upon reporting:{0}", proex.Message), _adminimeModule);
-							}
+							Process.Start(prog);
 						}
-
-						Utilities.SendMail(LanguageResources.GetString("TestMail1", "Message from your WHS Server:" + Environment.MachineName + " (" + ipAddress + ")"), message, _adminimeModule);
-						// The list is cleared only after the mail call, so a failure before that point
-						// keeps the errors for the next report. After clearing, errors reported
-						// earlier are accepted again as new.
-						_errors.Clear();
+						catch (Exception proex)
+						{
+							Utilities.WriteToLog(MODULE_NAME, String.Format("There was a problem while running the process upon reporting:{0}", proex.Message), _adminimeModule);
+						}
 					}
+
+					Utilities.SendMail(LanguageResources.GetString("TestMail1", "Message from your WHS Server:" + Environment.MachineName + " (" + ipAddress + ")"), message, _adminimeModule);
+					// The list is cleared only after the mail call, so a failure before that point
+					// keeps the errors for the next report. After clearing, errors reported
+					// earlier are accepted again as new.
+					_errors.Clear();
 				}
 			}
 			catch (Exception ex)
