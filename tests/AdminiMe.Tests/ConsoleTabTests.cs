@@ -268,10 +268,13 @@ namespace AdminiMe.Tests
 		[Fact]
 		public void ShareConnectionsRefreshEndsWithItsButtonEnabledAgain()
 		{
+			File.WriteAllText(StubFile("Win32_ServerConnection"), "ComputerName=127.0.0.1\tUserName=anna\tShareName=Photos\tNumberOfFiles=3\n");
 			Show("ShareConnectionTabPage");
 			Button refresh = Field<Button>("RefreshShareConnectionButton");
 			refresh.PerformClick();
 			Assert.True(refresh.Enabled);
+			ListViewItem connection = Assert.Single(Field<ListView>("ShareConnectionListView").Items.Cast<ListViewItem>());
+			Assert.Equal(new[] { "127.0.0.1", "anna", "Photos", "3" }, connection.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Select(i => i.Text).ToArray());
 		}
 
 		[Fact]

@@ -124,5 +124,31 @@ namespace AdminiMe.Tests
 			Assert.Equal(start.AddDays(1), statistics.LongestUpTimeDate);
 			File.Delete(Path.Combine(System.Windows.Forms.Application.StartupPath, "adminime.stats"));
 		}
+
+		[Fact]
+		public void DiskReachingItsTemperatureLimitRaisesHdd03()
+		{
+			// SMART data: two version bytes, then 12-byte records; power-on hours first, then attribute 194 at 60 degrees, the default limit.
+			File.WriteAllText(StubFile("MSStorageDriver_ATAPISmartData"), "InstanceName=disk0\tVendorSpecific=16,0,9,50,0,100,100,200,0,0,0,0,0,0,194,34,0,100,100,60,0,0,0,0,0,0\n");
+			DiskAnalyzer analyzer = new DiskAnalyzer(60000, true, AdminiMeModule.Service);
+			var raised = new System.Collections.Generic.List<AMError>();
+			analyzer.OnError += delegate(AMError error) { raised.Add(error); };
+
+			typeof(DiskAnalyzer).GetMethod("AnalysisTimer_Elapsed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(analyzer, new object[] { null, null });
+			analyzer.Stop();
+
+			Assert.Equal(0, Assert.Single(raised, e => e.Id == "HDD03").ExtraData);
+		}
+
+		[Fact]
+		public void ThermalZonesAreReadInCelsius()
+		{
+			ProcessorAnalyzer analyzer = new ProcessorAnalyzer(10, true, AdminiMeModule.Service);
+			Assert.Equal(new[] { -1 }, analyzer.ReadTemperatures());
+
+			// Tenths of a kelvin.
+			File.WriteAllText(StubFile("MSAcpi_ThermalZoneTemperature"), "CurrentTemperature=3232\nCurrentTemperature=2982\n");
+			Assert.Equal(new[] { 50, 25 }, analyzer.ReadTemperatures());
+		}
 	}
 }
