@@ -129,7 +129,7 @@ namespace AdminiMe.Tests
 		public void DiskReachingItsTemperatureLimitRaisesHdd03()
 		{
 			// SMART data: two version bytes, then 12-byte records; power-on hours first, then attribute 194 at 60 degrees, the default limit.
-			File.WriteAllText(StubFile("MSStorageDriver_ATAPISmartData"), "InstanceName=disk0\tVendorSpecific=16,0,9,50,0,100,100,200,0,0,0,0,0,0,194,34,0,100,100,60,0,0,0,0,0,0\n");
+			File.WriteAllText(StubFile("MSStorageDriver_ATAPISmartData"), "InstanceName=disk0\tVendorSpecific=16,0,9,50,0,100,100,200,0,0,0,0,0,0,194,34,0,40,40,60,0,0,0,0,0,0\n");
 			DiskAnalyzer analyzer = new DiskAnalyzer(60000, true, AdminiMeModule.Service);
 			var raised = new System.Collections.Generic.List<AMError>();
 			analyzer.OnError += delegate(AMError error) { raised.Add(error); };
