@@ -57,7 +57,7 @@ namespace AdminiMe.Tests
 		}
 
 		[Fact]
-		public void ReportRunsTheProgramOnErrorIsMailedAndClearsTheList()
+		public void ReportRunsTheProgramOnErrorIsMailedAndKeepsOnlyErrorsAddedWhileSending()
 		{
 			using (SmtpSink smtp = new SmtpSink())
 			{
@@ -69,12 +69,13 @@ namespace AdminiMe.Tests
 
 				ErrorReporter reporter = new ErrorReporter(AdminiMeModule.Service);
 				reporter.AddError(DiskFull("Disk '/' is over 1% full!"));
+				smtp.Received = delegate { reporter.AddError(new AMError(AnalyzerType.MemoryAnalyzer, 1, "MEM01", "Memory over 80%", "Memory Analyzer", ErrorType.Warning, null)); };
 				reporter.SendErrors();
 				reporter.Stop();
 
 				Assert.True(WaitFor(() => smtp.Messages.Count == 1 && File.Exists(marker)));
 				Assert.Contains("Machine:" + Environment.MachineName, smtp.Messages[0]);
-				Assert.Equal(0, reporter.ErrorCount);
+				Assert.Equal(1, reporter.ErrorCount);
 			}
 		}
 
@@ -108,6 +109,23 @@ namespace AdminiMe.Tests
 		}
 	}
 
+	public class QuadrilateralTests
+	{
+		[Fact]
+		public void OutlineIsClosedOnlyWhenAsked()
+		{
+			foreach (bool toClose in new[] { false, true })
+				using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(60, 60))
+				using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(bitmap))
+				using (TelraRen.AdminiMe.Controls.Quadrilateral quadrilateral = new TelraRen.AdminiMe.Controls.Quadrilateral(new System.Drawing.PointF(10, 10), new System.Drawing.PointF(50, 10), new System.Drawing.PointF(50, 50), new System.Drawing.PointF(10, 50), toClose))
+				{
+					quadrilateral.Draw(graphics, System.Drawing.Pens.Red, System.Drawing.Brushes.Transparent);
+					// The closing edge runs from the fourth point back to the first.
+					Assert.Equal(toClose, bitmap.GetPixel(10, 30).ToArgb() == System.Drawing.Color.Red.ToArgb());
+				}
+		}
+	}
+
 	public class StatisticsTests : RegistryTest
 	{
 		[Fact]
@@ -138,6 +156,9 @@ namespace AdminiMe.Tests
 			analyzer.Stop();
 
 			Assert.Equal(0, Assert.Single(raised, e => e.Id == "HDD03").ExtraData);
+			// Reading the disks of a stopped analyzer leaves it stopped.
+			Assert.True(analyzer.TotalFree > 0);
+			Assert.False(((TelraRenTimer)typeof(DiskAnalyzer).GetField("_analysisTimer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(analyzer)).Enabled);
 		}
 
 		[Fact]

@@ -36,11 +36,17 @@ namespace AdminiMe.Tests
 		[Fact]
 		public void StartAndStopAreCountedInTheRegistry()
 		{
+			// A partly written statistics file is kept aside, not overwritten by the stop.
+			string partial = "<?xml version=\"1.0\"?><DataTable><xs:schema";
+			File.WriteAllText(Path.Combine(System.Windows.Forms.Application.StartupPath, "adminime.stats"), partial);
 			HostedService service = new HostedService();
 			service.Start();
 			Assert.Equal(1, RegistryUtilities.RegistryReadInt32TelraRen("Stats", "Starts", 0));
 			System.Threading.Thread.Sleep(100);
 			service.Stop();
+			string[] kept = Directory.GetFiles(System.Windows.Forms.Application.StartupPath, "adminime.stats_*");
+			Assert.Contains(kept, f => File.ReadAllText(f) == partial);
+			Array.ForEach(kept, File.Delete);
 			service.Start();
 
 			TimeStatistics statistics = new TimeManager(AdminiMeModule.Console).GetStatistics();

@@ -84,6 +84,8 @@ namespace AdminiMe.Tests
 	{
 		private readonly TcpListener _listener;
 		public readonly List<string> Messages = new List<string>();
+		// Runs when a mail has arrived, before the server accepts it.
+		public Action Received;
 
 		public SmtpSink()
 		{
@@ -132,6 +134,8 @@ namespace AdminiMe.Tests
 									data.AppendLine(line);
 								lock (Messages)
 									Messages.Add(data.ToString());
+								if (Received != null)
+									Received();
 								writer.WriteLine("250 queued");
 							}
 							else if (command.StartsWith("QUIT"))

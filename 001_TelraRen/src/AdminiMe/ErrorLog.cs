@@ -83,7 +83,7 @@ namespace TelraRen.AdminiMe
 						reader.Close();
 
 					// rename the existing xml file (so that we can save a new one)
-					File.Move(path, Path.Combine(Application.StartupPath, "adminime.errors") + "_" + DateTime.Now.ToString("yyyyMMddhhmmss"));
+					File.Move(path, Path.Combine(Application.StartupPath, "adminime.errors") + "_" + DateTime.Now.ToString("yyyyMMddHHmmss"));
 				}
 				catch (Exception moveEx)
 				{

@@ -172,9 +172,11 @@ namespace TelraRen.AdminiMe
 					string ipAddress = Utilities.GetServerIP();
 
 					Utilities.WriteToLog(MODULE_NAME, String.Format("Errors to report:{0}", _errors.Count), _adminimeModule);
-					// The report is built from a copy, so errors added while it is being sent are
-					// not iterated.
-					ErrorList ers = (ErrorList)Utilities.DeepClone(_errors);
+					// The report is built from a copy, taken under the list's lock, so errors added
+					// while it is being sent are not iterated.
+					ErrorList ers;
+					lock (_errors)
+						ers = (ErrorList)Utilities.DeepClone(_errors);
 					StringBuilder message = BuildReport(ers, ipAddress);
 
 					// Run custom program if configured
@@ -201,10 +203,11 @@ namespace TelraRen.AdminiMe
 					}
 
 					Utilities.SendMail(LanguageResources.GetString("TestMail1", "Message from your WHS Server:" + Environment.MachineName + " (" + ipAddress + ")"), message, _adminimeModule);
-					// The list is cleared only after the mail call, so a failure before that point
-					// keeps the errors for the next report. After clearing, errors reported
-					// earlier are accepted again as new.
-					_errors.Clear();
+					// The reported errors are removed only after the mail call, so a failure before
+					// that point keeps them for the next report; errors added while sending stay for
+					// the next one. After removal, errors reported earlier are accepted again as new.
+					lock (_errors)
+						_errors.RemoveRange(0, ers.Count);
 				}
 			}
 			catch (Exception ex)

@@ -18,8 +18,8 @@ namespace TelraRen.AdminiMe
 			{
 				if (hkey == null)
 				{
-					RegistryKey rkey = Registry.LocalMachine.CreateSubKey(key);
-					rkey.SetValue(name, value, kind);
+					using (RegistryKey rkey = Registry.LocalMachine.CreateSubKey(key))
+						rkey.SetValue(name, value, kind);
 				}
 				else
 					hkey.SetValue(name, value, kind);
@@ -36,7 +36,7 @@ namespace TelraRen.AdminiMe
 				if (hkey == null)
 					return null;
 
-				if (hkey.GetValueKind(name) == expectedKind)
+				if (hkey.GetValue(name) != null && hkey.GetValueKind(name) == expectedKind)
 				{
 					return hkey.GetValue(name);
 				}
@@ -100,7 +100,7 @@ namespace TelraRen.AdminiMe
 				if (res == null)
 				{
 					res = string.Empty;
-					RegistryWriteTelraRen(key, name, string.Empty);
+					_RegistryWrite(keyFull, name, string.Empty, RegistryValueKind.String);
 				}
 				return (string)res;
 			}
@@ -139,7 +139,7 @@ namespace TelraRen.AdminiMe
 				else
 					key = ADMINIME_BASE_KEY_PATH + "\\" + key;
 
-				RegistryKey rk = Registry.LocalMachine.OpenSubKey(key, true);
+				RegistryKey rk = Registry.LocalMachine.OpenSubKey(key);
 				if (rk != null)
 				{
 					try
@@ -174,7 +174,7 @@ namespace TelraRen.AdminiMe
 				else
 					key = ADMINIME_BASE_KEY_PATH + "\\" + key;
 
-				RegistryKey rk = Registry.LocalMachine.OpenSubKey(key, true);
+				RegistryKey rk = Registry.LocalMachine.OpenSubKey(key);
 				if (rk != null)
 				{
 					try
@@ -208,7 +208,7 @@ namespace TelraRen.AdminiMe
 				if (res == null)
 				{
 					res = defaultValue;
-					RegistryWriteTelraRen(key, name, defaultValue);
+					_RegistryWrite(keyFull, name, defaultValue, RegistryValueKind.DWord);
 				}
 				return (int)res;
 			}
@@ -329,7 +329,7 @@ namespace TelraRen.AdminiMe
 				key = ADMINIME_BASE_KEY_PATH + "\\" + key;
 
 			StringList result = new StringList();
-			RegistryKey rk = Registry.LocalMachine.OpenSubKey(key, true);
+			RegistryKey rk = Registry.LocalMachine.OpenSubKey(key);
 			if (rk == null)
 				return result;
 
@@ -365,7 +365,7 @@ namespace TelraRen.AdminiMe
 				key = ADMINIME_BASE_KEY_PATH + "\\" + key;
 
 			StringList result = new StringList();
-			RegistryKey rk = Registry.LocalMachine.OpenSubKey(key, true);
+			RegistryKey rk = Registry.LocalMachine.OpenSubKey(key);
 			if (rk == null)
 				return result;
 

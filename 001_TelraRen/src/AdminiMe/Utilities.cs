@@ -62,7 +62,7 @@ namespace TelraRen.AdminiMe
 			{
 				errorMessage = String.Empty;
 
-				MailMessage msg = new MailMessage();
+				using MailMessage msg = new MailMessage();
 				msg.IsBodyHtml = false;
 
 				// Set sender address
@@ -87,7 +87,7 @@ namespace TelraRen.AdminiMe
 					msg.Attachments.Add(new System.Net.Mail.Attachment(mailInformation.Attachment));
 
 				// SMTP Client
-				SmtpClient smtpClient = new SmtpClient();
+				using SmtpClient smtpClient = new SmtpClient();
 				smtpClient.Host = mailInformation.MailServer;
 				smtpClient.Port = mailInformation.Port;
 
@@ -112,7 +112,6 @@ namespace TelraRen.AdminiMe
 				}
 
 				smtpClient.Send(msg);
-				msg.Dispose();
 
 				return true;
 			}
@@ -305,8 +304,8 @@ namespace TelraRen.AdminiMe
                   Directory.CreateDirectory("c:\\temp");
 
 				// Open the writer files
-				FileStream fsout = new FileStream(Path.Combine("c:\\temp", fileName), FileMode.OpenOrCreate, FileAccess.Write);
-				StreamWriter writer = new StreamWriter(fsout);
+				using FileStream fsout = new FileStream(Path.Combine("c:\\temp", fileName), FileMode.OpenOrCreate, FileAccess.Write);
+				using StreamWriter writer = new StreamWriter(fsout);
 				writer.BaseStream.Seek(0, SeekOrigin.End);
 
 				if (message.Length == 0)
@@ -421,7 +420,7 @@ namespace TelraRen.AdminiMe
 
 				service.Close();
 			}
-			catch (InvalidOperationException ioe)
+			catch (Exception ioe) when (ioe is InvalidOperationException || ioe is System.ServiceProcess.TimeoutException)
 			{
 				WriteToLog("StartService", string.Format("StartService ERROR:{0},Inner:{1},Stack:{2},Service:{3}", ioe.Message, ioe.InnerException, ioe.StackTrace, serviceName), adminimeModule);
 			}
@@ -448,7 +447,7 @@ namespace TelraRen.AdminiMe
 
 				service.Close();
 			}
-			catch (InvalidOperationException ioe)
+			catch (Exception ioe) when (ioe is InvalidOperationException || ioe is System.ServiceProcess.TimeoutException)
 			{
 				WriteToLog("DEBUG", string.Format("StopService ERROR:{0},Inner:{1},Stack:{2},Service:{3}", ioe.Message, ioe.InnerException, ioe.StackTrace, serviceName), adminimeModule);
 			}

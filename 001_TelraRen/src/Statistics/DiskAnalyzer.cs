@@ -327,10 +327,12 @@ namespace TelraRen.Statistics
 
 			try
 			{
+				bool timerRunning = false;
 				try
 				{
-					// In service mode the timer is paused while the disk array is rebuilt, so a
-					// tick does not check a half-built list.
+					// In service mode a running timer is paused while the disk array is rebuilt, so
+					// a tick does not check a half-built list.
+					timerRunning = _serviceMode && _analysisTimer.Enabled;
 					if (_serviceMode)
 						_analysisTimer.Stop();
 
@@ -369,14 +371,15 @@ namespace TelraRen.Statistics
 							}
 						}
 					}
-
-					if (_serviceMode)
-						_analysisTimer.Start();
 				}
 				catch (Exception ex)
 				{
 					this._RaiseExceptionEvent(1, "APP:DA001", ex, null);
 				}
+
+				// Only a timer that was running is started again, also after a failed rebuild.
+				if (timerRunning)
+					_analysisTimer.Start();
 
 				// The busy flag is cleared even after an inner failure. Otherwise every later
 				// refresh would be skipped.

@@ -88,8 +88,22 @@ namespace TelraRen.Statistics
 
 		private void _OnTimerEvent( Object sender, ElapsedEventArgs e )
 		{
-			if ( !m_InvalidToQuery )
+			// The flag is checked and set under one lock, so two ticks never poll at once.
+			lock ( m_Timer )
+			{
+				if ( m_InvalidToQuery )
+					return;
+				m_InvalidToQuery = true;
+			}
+			try
+			{
 				_Query();
+			}
+			finally
+			{
+				// Cleared even when the poll throws, so the next tick polls again.
+				m_InvalidToQuery = false;
+			}
 		}
 
 		private void _Query()

@@ -292,8 +292,7 @@ namespace TelraRen.Statistics
             // Check stats file exists
             if (!File.Exists(fileName)) return InitDataTable();
 
-            // Any read or parse failure returns an empty table, so the caller cannot tell a
-            // corrupt file from a missing one.
+            // A read or parse failure is reported as TA009 and returns an empty table.
             try
             {
                 // Load stats file
@@ -305,7 +304,10 @@ namespace TelraRen.Statistics
                     return dataTable;
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                RaiseFailure(9, "APP:TA009", ex, null);
+            }
             return InitDataTable();
         }
 
@@ -331,7 +333,13 @@ namespace TelraRen.Statistics
                     return dataTable;
                 }
             }
-            catch { }
+            catch
+            {
+                // An unreadable file is kept aside, so that the next save does not overwrite its
+                // history.
+                try { File.Move(file, file + "_" + DateTime.Now.ToString("yyyyMMddHHmmss")); }
+                catch { }
+            }
             return InitDataTable();
         }
 

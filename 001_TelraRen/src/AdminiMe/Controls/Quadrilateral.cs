@@ -29,6 +29,7 @@ namespace TelraRen.AdminiMe.Controls
 			byte[] points = (byte[])_DrawQuadrilateralResource.Clone();
 			if (toClose)
 				points[3] |= 0x80;
+			_GraphicsPath.Dispose();
 			_GraphicsPath = new GraphicsPath(new[] { point1, point2, point3, point4 }, points);
 		}
 
@@ -146,7 +147,7 @@ namespace TelraRen.AdminiMe.Controls
 			return false;
 		}
 
-		private static readonly byte[] _DrawQuadrilateralResource = { (byte) PathPointType.Start, (byte) PathPointType.Line, (byte) PathPointType.Line, (byte) (PathPointType.Line | PathPointType.CloseSubpath)};
+		private static readonly byte[] _DrawQuadrilateralResource = { (byte) PathPointType.Start, (byte) PathPointType.Line, (byte) PathPointType.Line, (byte) PathPointType.Line};
 		private GraphicsPath _GraphicsPath = new GraphicsPath();
 		private bool _Disposed = false;
 	}

@@ -96,6 +96,7 @@ namespace TelraRen.AdminiMe.Controls
         {
             // Setting these to null makes the next AddSlice start new arrays.
             pieChart.Values = null;
+            pieChart.SliceRelativeDisplacements = null;
             pieChart.Colors = null;
             pieChart.Texts = null;
         }

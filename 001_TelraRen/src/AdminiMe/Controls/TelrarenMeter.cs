@@ -41,8 +41,8 @@ namespace TelraRen.AdminiMe.Controls
 
 		public void Clear()
 		{
-			primaryValues.Initialize();
-			secondaryValues.Initialize();
+			Array.Clear( primaryValues, 0, primaryValues.Length );
+			Array.Clear( secondaryValues, 0, secondaryValues.Length );
 			writeIndex = 0;
 			count = 0;
 			sampleCount = 0;
@@ -99,6 +99,7 @@ namespace TelraRen.AdminiMe.Controls
 			if ( count > capacity )
 				count = capacity;
 			Invalidate();
+			base.OnResize( e );
 		}
 		/// <summary>
 		/// Event volaný při překreslení oblasti.
@@ -107,14 +108,15 @@ namespace TelraRen.AdminiMe.Controls
 		protected override void OnPaint( System.Windows.Forms.PaintEventArgs e )
 		{
 			Graphics g = e.Graphics;
+			using Pen gridPen = new Pen( Microsoft.HomeServer.Controls.CommonSettings.FixedSingleBorderColor );
 			for ( int x = 0; x <= ClientRectangle.Width + GridSpacing; x += GridSpacing )
 			{
-				g.DrawLine( new Pen( Microsoft.HomeServer.Controls.CommonSettings.FixedSingleBorderColor ),
+				g.DrawLine( gridPen,
 					x - gridOffset, 0, x - gridOffset, ClientRectangle.Height );
 			}
 			for ( int y = 0; y < ClientRectangle.Height; y += GridSpacing )
 			{
-				g.DrawLine( new Pen( Microsoft.HomeServer.Controls.CommonSettings.FixedSingleBorderColor ),
+				g.DrawLine( gridPen,
 					0, y, ClientRectangle.Width, y );
 			}
 
