@@ -499,11 +499,12 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
         {
             try
             {
-                // Names containing "explorer" or "control" are refused here and reported as not
-                // started, so the process launched before them is not killed.
+                // Names containing "explorer" or "control" are started without being tracked, so
+                // the process launched before them is not killed, nor are they later.
                 if (processName.Contains("explorer") || processName.Contains("control"))
                 {
-                    return false;
+                    Process.Start(processName, commandLine);
+                    return true;
                 }
 
                 // Only one launched process is tracked; starting a new one kills the previous one

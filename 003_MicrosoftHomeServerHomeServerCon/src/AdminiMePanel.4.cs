@@ -214,10 +214,9 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                     shortcutInfo.Name = ShortcutNameTextbox.Text;
                     shortcutInfo.Path = ShortcutPathTextbox.Text;
                     shortcutInfo.Commandline = ShortcutCommandlineTextbox.Text;
-                    // The index is taken after the name may have been added, so for a new name it
-                    // is the last position. For an existing name it is also Count - 1, not that
-                    // name's own position. The remove handler renumbers all entries afterwards.
-                    shortcutInfo.Index = ShortcutsListBox.Items.Count - 1;
+                    // The index is the name's position in the list, taken after a new name was added
+                    // at the end.
+                    shortcutInfo.Index = ShortcutsListBox.Items.IndexOf(ShortcutNameTextbox.Text);
 
                     GlobalSettings.AddShortcut(shortcutInfo);
 
@@ -240,7 +239,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
         {
             try
             {
-                OpenFileDialog appOpenFileDialog = new OpenFileDialog();
+                using OpenFileDialog appOpenFileDialog = new OpenFileDialog();
 
                 appOpenFileDialog.Title = LanguageResources.GetString("AppSelect","Select an application");
                 appOpenFileDialog.DefaultExt = "*.exe";

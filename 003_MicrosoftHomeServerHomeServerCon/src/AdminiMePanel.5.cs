@@ -814,9 +814,9 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                 if (!isFirstTime)
                     result.Append(",");
                 isFirstTime = false;
-                // Every field is wrapped in double quotes without changing its text. For example,
-                // a row with values A and B gives "A","B".
-                result.Append(String.Format("\"{0}\"", columnValue(i)));
+                // Every field is wrapped in double quotes, and its own quotes are doubled. For
+                // example, a row with values A and B"C gives "A","B""C".
+                result.Append(String.Format("\"{0}\"", columnValue(i).Replace("\"", "\"\"")));
             }
             // Each row ends with a line break, even when no column was written.
             result.AppendLine();

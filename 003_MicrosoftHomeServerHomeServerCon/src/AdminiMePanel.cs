@@ -353,7 +353,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe {
                 int longestUptimeMinutes = timeStatistics.LongestUpTime.Minutes;
                 // Only the date part is shown; the time of day is dropped by .Date before
                 // formatting.
-                string longestUptimeDateString = ((DateTime)timeStatistics.LongestUpTimeDate).Date.ToString();
+                string longestUptimeDateString = ((DateTime)timeStatistics.LongestUpTimeDate).Date.ToShortDateString();
 
                 // LongestUpTimeDate is cast to DateTime, so if it is a nullable value that is null
                 // the cast throws here and the catch below reports it as an initialization error.

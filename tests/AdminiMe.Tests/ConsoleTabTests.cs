@@ -159,14 +159,18 @@ namespace AdminiMe.Tests
 		}
 
 		[Fact]
-		public void ShortcutsAreAddedRenumberedOnRemovalAndLaunchedFromTheMenu()
+		public void ShortcutsAreAddedUpdatedRenumberedOnRemovalAndLaunchedFromTheMenu()
 		{
 			string marker = Path.Combine(Path.GetTempPath(), "adminime-shortcut-ran");
+			string panelMarker = marker + "-panel";
 			File.Delete(marker);
+			File.Delete(panelMarker);
+			// A program whose name holds "control", as the control panel's does.
+			string control = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "adminime-control")).FullName;
 			foreach (string name in RegistryUtilities.RegistryGetKeysTelraRen("Shortcuts"))
 				RegistryUtilities.RegistryDeleteKeyTelraRen("Shortcuts", name);
 			Show("ConfigureTabPage");
-			foreach (string name in new[] { "First", "Second" })
+			foreach (string name in new[] { "First", "Second", "Third" })
 			{
 				Field<TextBox>("ShortcutNameTextbox").Text = name;
 				Field<TextBox>("ShortcutPathTextbox").Text = "/usr/bin/touch";
@@ -174,7 +178,12 @@ namespace AdminiMe.Tests
 				Handle("ShortcutAddButton_Click", null);
 			}
 			ListBox shortcuts = Field<ListBox>("ShortcutsListBox");
-			Assert.Equal(shortcuts.Items.Count - 1, GlobalSettings.GetShortcutInfo("Second").Index);
+			Assert.Equal(shortcuts.Items.Count - 1, GlobalSettings.GetShortcutInfo("Third").Index);
+			Field<TextBox>("ShortcutNameTextbox").Text = "Second";
+			Field<TextBox>("ShortcutPathTextbox").Text = control + "/../../usr/bin/touch";
+			Field<TextBox>("ShortcutCommandlineTextbox").Text = panelMarker;
+			Handle("ShortcutAddButton_Click", null);
+			Assert.Equal(shortcuts.Items.IndexOf("Second"), GlobalSettings.GetShortcutInfo("Second").Index);
 
 			shortcuts.SelectedItem = "First";
 			Handle("ShortcutRemoveButton_Click", null);
@@ -188,8 +197,9 @@ namespace AdminiMe.Tests
 
 			ToolStripDropDownButton menu = Field<ToolStripDropDownButton>("ShortcutsDropDownButton");
 			Assert.DoesNotContain(menu.DropDownItems.Cast<ToolStripItem>(), i => i.Text.Equals("First", StringComparison.OrdinalIgnoreCase));
-			menu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text.Equals("Second", StringComparison.OrdinalIgnoreCase)).PerformClick();
-			Assert.True(WaitFor(() => File.Exists(marker)));
+			foreach (string name in new[] { "Second", "Third" })
+				menu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text.Equals(name, StringComparison.OrdinalIgnoreCase)).PerformClick();
+			Assert.True(WaitFor(() => File.Exists(marker) && File.Exists(panelMarker)));
 		}
 
 		[Fact]
@@ -262,7 +272,7 @@ namespace AdminiMe.Tests
 			string csv = Path.Combine(Path.GetTempPath(), "adminime-errors.csv");
 			log.Columns[3].Width = 0;
 			_panel.ListViewToCSV(log, csv, false);
-			Assert.Equal(new[] { "\"Date\",\"Type\",\"Id\",\"Details\"", "\"2026-12-14 09:00:00\",\"Fatal\",\"APP:DA003\",\"a, \"quoted\"\"", "\"2026-12-14 10:00:00\",\"Warning\",\"MEM01\",\"b\"" }, File.ReadAllLines(csv));
+			Assert.Equal(new[] { "\"Date\",\"Type\",\"Id\",\"Details\"", "\"2026-12-14 09:00:00\",\"Fatal\",\"APP:DA003\",\"a, \"\"quoted\"\"\"", "\"2026-12-14 10:00:00\",\"Warning\",\"MEM01\",\"b\"" }, File.ReadAllLines(csv));
 		}
 
 		[Fact]
