@@ -139,7 +139,7 @@ namespace TelraRen.AdminiMe
 				else
 					key = ADMINIME_BASE_KEY_PATH + "\\" + key;
 
-				RegistryKey rk = Registry.LocalMachine.OpenSubKey(key);
+				RegistryKey rk = Registry.LocalMachine.OpenSubKey(key, true);
 				if (rk != null)
 				{
 					try
@@ -174,7 +174,7 @@ namespace TelraRen.AdminiMe
 				else
 					key = ADMINIME_BASE_KEY_PATH + "\\" + key;
 
-				RegistryKey rk = Registry.LocalMachine.OpenSubKey(key);
+				RegistryKey rk = Registry.LocalMachine.OpenSubKey(key, true);
 				if (rk != null)
 				{
 					try
@@ -329,7 +329,7 @@ namespace TelraRen.AdminiMe
 				key = ADMINIME_BASE_KEY_PATH + "\\" + key;
 
 			StringList result = new StringList();
-			RegistryKey rk = Registry.LocalMachine.OpenSubKey(key);
+			RegistryKey rk = Registry.LocalMachine.OpenSubKey(key, true);
 			if (rk == null)
 				return result;
 
@@ -365,7 +365,7 @@ namespace TelraRen.AdminiMe
 				key = ADMINIME_BASE_KEY_PATH + "\\" + key;
 
 			StringList result = new StringList();
-			RegistryKey rk = Registry.LocalMachine.OpenSubKey(key);
+			RegistryKey rk = Registry.LocalMachine.OpenSubKey(key, true);
 			if (rk == null)
 				return result;
 
