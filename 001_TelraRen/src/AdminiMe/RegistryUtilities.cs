@@ -36,9 +36,10 @@ namespace TelraRen.AdminiMe
 				if (hkey == null)
 					return null;
 
-				if (hkey.GetValue(name) != null && hkey.GetValueKind(name) == expectedKind)
+				object value = hkey.GetValue(name);
+				if (value != null && hkey.GetValueKind(name) == expectedKind)
 				{
-					return hkey.GetValue(name);
+					return value;
 				}
 			}
 			finally

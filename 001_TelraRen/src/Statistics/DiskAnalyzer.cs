@@ -333,7 +333,7 @@ namespace TelraRen.Statistics
 					// In service mode a running timer is paused while the disk array is rebuilt, so
 					// a tick does not check a half-built list.
 					timerRunning = _serviceMode && _analysisTimer.Enabled;
-					if (_serviceMode)
+					if (timerRunning)
 						_analysisTimer.Stop();
 
 					_totalDiskCapacity = 0;

@@ -88,7 +88,8 @@ namespace TelraRen.Statistics
 
 		private void _OnTimerEvent( Object sender, ElapsedEventArgs e )
 		{
-			// The flag is checked and set under one lock, so two ticks never poll at once.
+			// Set while a poll runs so that a timer tick arriving before this one finishes is
+			// skipped rather than overlapping it. It is checked and set under one lock.
 			lock ( m_Timer )
 			{
 				if ( m_InvalidToQuery )
@@ -108,9 +109,6 @@ namespace TelraRen.Statistics
 
 		private void _Query()
 		{
-			// Set while a poll runs so that a timer tick arriving before this one finishes is
-			// skipped rather than overlapping it.
-			m_InvalidToQuery = true;
 			// Only names not seen before, or whose IsOnline value differs from the stored entry,
 			// raise an event. The first poll therefore reports every named computer once.
 			WHSInfoIF.IComputerInfo[] computers = m_WHSInfo.GetClientComputerInfo();
@@ -136,7 +134,6 @@ namespace TelraRen.Statistics
 					}
 				}
 			}
-			m_InvalidToQuery = false;
 		}
 
 		public void ActivateTimeLimit( String computerName, Boolean active )

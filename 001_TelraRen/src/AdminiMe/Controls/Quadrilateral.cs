@@ -29,14 +29,16 @@ namespace TelraRen.AdminiMe.Controls
 			byte[] points = (byte[])_DrawQuadrilateralResource.Clone();
 			if (toClose)
 				points[3] |= 0x80;
-			_GraphicsPath.Dispose();
 			_GraphicsPath = new GraphicsPath(new[] { point1, point2, point3, point4 }, points);
 		}
 
 		/// <summary>
 		/// Пустой конструктор
 		/// </summary>
-		protected Quadrilateral() {}
+		protected Quadrilateral()
+		{
+			_GraphicsPath = new GraphicsPath();
+		}
 
 		/// <summary>
 		/// Деструктор для снятия объекта с памяти
@@ -148,7 +150,7 @@ namespace TelraRen.AdminiMe.Controls
 		}
 
 		private static readonly byte[] _DrawQuadrilateralResource = { (byte) PathPointType.Start, (byte) PathPointType.Line, (byte) PathPointType.Line, (byte) PathPointType.Line};
-		private GraphicsPath _GraphicsPath = new GraphicsPath();
+		private GraphicsPath _GraphicsPath;
 		private bool _Disposed = false;
 	}
 }
