@@ -97,14 +97,12 @@ namespace TelraRen.AdminiMe.ServerService
             {
                 // This name must match the ServiceName set in ServerStatsService, since the
                 // controller finds the service by name.
-                using (ServiceController serviceController = new ServiceController(ProjectInstaller.serviceName))
+                using ServiceController serviceController = new ServiceController(ProjectInstaller.serviceName);
+                // AfterInstall has already tried to start the service, so this start runs only
+                // when that attempt did not leave it running.
+                if (serviceController.Status != ServiceControllerStatus.Running)//if not running we start, just to make sure
                 {
-                    // AfterInstall has already tried to start the service, so this start runs only
-                    // when that attempt did not leave it running.
-                    if (serviceController.Status != ServiceControllerStatus.Running)//if not running we start, just to make sure
-                    {
-                        serviceController.Start();
-                    }
+                    serviceController.Start();
                 }
             }
             catch (Exception)
@@ -120,18 +118,16 @@ namespace TelraRen.AdminiMe.ServerService
         {
             try
             {
-                using (ServiceController serviceController = new ServiceController(ProjectInstaller.serviceName))
+                using ServiceController serviceController = new ServiceController(ProjectInstaller.serviceName);
+                // Only a running or paused service is stopped. A service that is already stopped
+                // or pending is left alone.
+                if ((serviceController.Status == ServiceControllerStatus.Running)
+                    || (serviceController.Status == ServiceControllerStatus.Paused))
                 {
-                    // Only a running or paused service is stopped. A service that is already stopped
-                    // or pending is left alone.
-                    if ((serviceController.Status == ServiceControllerStatus.Running)
-                        || (serviceController.Status == ServiceControllerStatus.Paused))
-                    {
-                        serviceController.Stop();
-                        // If the service has not stopped within 15 seconds, this throws. The exception
-                        // is logged and the uninstall goes on.
-                        serviceController.WaitForStatus(ServiceControllerStatus.Stopped, new TimeSpan(0, 0, 15));
-                    }
+                    serviceController.Stop();
+                    // If the service has not stopped within 15 seconds, this throws. The exception
+                    // is logged and the uninstall goes on.
+                    serviceController.WaitForStatus(ServiceControllerStatus.Stopped, new TimeSpan(0, 0, 15));
                 }
             }
             catch (Exception ex)
