@@ -411,14 +411,12 @@ namespace TelraRen.AdminiMe
 		{
 			try
 			{
-				ServiceController service = new ServiceController(serviceName);
+				using ServiceController service = new ServiceController(serviceName);
 				if (service.Status != ServiceControllerStatus.Running)
 				{
 					service.Start();
 					service.WaitForStatus(ServiceControllerStatus.Running, timeout);
 				}
-
-				service.Close();
 			}
 			catch (Exception ioe) when (ioe is InvalidOperationException || ioe is System.ServiceProcess.TimeoutException)
 			{
@@ -438,14 +436,12 @@ namespace TelraRen.AdminiMe
 		{
 			try
 			{
-				ServiceController service = new ServiceController(serviceName);
+				using ServiceController service = new ServiceController(serviceName);
 				if (service.Status != ServiceControllerStatus.Stopped)
 				{
 					service.Stop();
 					service.WaitForStatus(ServiceControllerStatus.Stopped, timeout);
 				}
-
-				service.Close();
 			}
 			catch (Exception ioe) when (ioe is InvalidOperationException || ioe is System.ServiceProcess.TimeoutException)
 			{
@@ -529,13 +525,12 @@ namespace TelraRen.AdminiMe
 			try
 			{
 				// Declare and initialize a new ServiceController class.
-				ServiceController service = new ServiceController();
+				using ServiceController service = new ServiceController();
 
 				// Attempt to set the ServiceName to the service specified.
 				service.ServiceName = serviceName;
 
 				ServiceControllerStatus status = service.Status;
-				service.Close();
 
 				return status;
 			}
