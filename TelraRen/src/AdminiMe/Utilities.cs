@@ -200,9 +200,8 @@ namespace TelraRen.AdminiMe
 			string result = string.Empty;
 			try
 			{
-				string hpus_big = string.Concat(@"\\", System.Environment.MachineName, @"\", Microsoft.HomeServer.Controls.ShareManager.SoftwareShareName, @"\Add-ins");
+				result = string.Concat(@"\\", System.Environment.MachineName, @"\", Microsoft.HomeServer.Controls.ShareManager.SoftwareShareName, @"\Add-ins");
 
-				result = hpus_big;
 				return result;
 			}
 			catch (TypeInitializationException TypeInitEx)
@@ -216,24 +215,24 @@ namespace TelraRen.AdminiMe
 
 			try
 			{
-				string tt1 = @"\\" + Environment.MachineName + @"\Software\Add-ins";
-				if (Directory.Exists(tt1))
+				string path = @"\\" + Environment.MachineName + @"\Software\Add-ins";
+				if (Directory.Exists(path))
 				{
-					result = tt1;
+					result = path;
 					return result;
 				}
 
-				tt1 = @"\\" + Environment.MachineName + @"\Logiciel\Add-ins";
-				if (Directory.Exists(tt1))
+				path = @"\\" + Environment.MachineName + @"\Logiciel\Add-ins";
+				if (Directory.Exists(path))
 				{
-					result = tt1;
+					result = path;
 					return result;
 				}
 
-				tt1 = @"\\" + Environment.MachineName + @"\ソフトウェア\Add-Ins";
-				if (Directory.Exists(tt1))
+				path = @"\\" + Environment.MachineName + @"\ソフトウェア\Add-Ins";
+				if (Directory.Exists(path))
 				{
-					result = tt1;
+					result = path;
 					return result;
 				}
 

@@ -49,30 +49,30 @@ namespace TelraRen.Statistics
 				// published only if no other thread changed the field in the meantime; otherwise
 				// it retries with the newer value.
 				ErrorEventDelegate comparand;
-				ErrorEventDelegate value2 = this.errorEvents;
+				ErrorEventDelegate current = this.errorEvents;
 				do
 				{
-					comparand = value2;
-					ErrorEventDelegate value3 = (ErrorEventDelegate)Delegate.Combine(comparand, value);
+					comparand = current;
+					ErrorEventDelegate updated = (ErrorEventDelegate)Delegate.Combine(comparand, value);
 					// CompareExchange returns the value it found. If that differs from the
 					// snapshot, another thread won, and the loop repeats.
-					value2 = System.Threading.Interlocked.CompareExchange(ref this.errorEvents, value3, comparand);
+					current = System.Threading.Interlocked.CompareExchange(ref this.errorEvents, updated, comparand);
 				}
-				while ((object)value2 != (object)comparand);
+				while ((object)current != (object)comparand);
 			}
 			remove
 			{
 				ErrorEventDelegate comparand;
-				ErrorEventDelegate value2 = this.errorEvents;
+				ErrorEventDelegate current = this.errorEvents;
 				do
 				{
-					comparand = value2;
+					comparand = current;
 					// Removal uses the same retry loop, so concurrent add and remove calls never
 					// lose an update.
-					ErrorEventDelegate value3 = (ErrorEventDelegate)Delegate.Remove(comparand, value);
-					value2 = System.Threading.Interlocked.CompareExchange(ref this.errorEvents, value3, comparand);
+					ErrorEventDelegate updated = (ErrorEventDelegate)Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.errorEvents, updated, comparand);
 				}
-				while ((object)value2 != (object)comparand);
+				while ((object)current != (object)comparand);
 			}
 		}
 
@@ -89,26 +89,26 @@ namespace TelraRen.Statistics
 			{
 				// Same compare-and-swap pattern as OnError, applied to the failure handler list.
 				ErrorEventDelegate comparand;
-				ErrorEventDelegate value2 = this.failureEvents;
+				ErrorEventDelegate current = this.failureEvents;
 				do
 				{
-					comparand = value2;
-					ErrorEventDelegate value3 = (ErrorEventDelegate)Delegate.Combine(comparand, value);
-					value2 = System.Threading.Interlocked.CompareExchange(ref this.failureEvents, value3, comparand);
+					comparand = current;
+					ErrorEventDelegate updated = (ErrorEventDelegate)Delegate.Combine(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.failureEvents, updated, comparand);
 				}
-				while ((object)value2 != (object)comparand);
+				while ((object)current != (object)comparand);
 			}
 			remove
 			{
 				ErrorEventDelegate comparand;
-				ErrorEventDelegate value2 = this.failureEvents;
+				ErrorEventDelegate current = this.failureEvents;
 				do
 				{
-					comparand = value2;
-					ErrorEventDelegate value3 = (ErrorEventDelegate)Delegate.Remove(comparand, value);
-					value2 = System.Threading.Interlocked.CompareExchange(ref this.failureEvents, value3, comparand);
+					comparand = current;
+					ErrorEventDelegate updated = (ErrorEventDelegate)Delegate.Remove(comparand, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.failureEvents, updated, comparand);
 				}
-				while ((object)value2 != (object)comparand);
+				while ((object)current != (object)comparand);
 			}
 		}
 		

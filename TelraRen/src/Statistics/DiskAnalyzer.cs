@@ -32,7 +32,7 @@ namespace TelraRen.Statistics
 		private PhysicalDisk[] _physicalDisks;
 		private long _totalDiskCapacity = 0;
 		private long _totalFreeSpace = 0;
-		private int[] _diskIndeces;
+		private int[] _diskIndices;
 		private string[] _diskVolumes;
 
 		#endregion
@@ -239,8 +239,8 @@ namespace TelraRen.Statistics
 		///</summary>
 		public int[] DiskIndices
 		{
-			get { return _diskIndeces; }
-			set { _diskIndeces = value; }
+			get { return _diskIndices; }
+			set { _diskIndices = value; }
 		}
 
 		///<summary>
@@ -265,7 +265,7 @@ namespace TelraRen.Statistics
 				int ixV = 1;
 				// Both arrays are reset to empty, not null, and then grown by one slot per item. A
 				// failed refresh therefore leaves whatever was filled so far.
-				Array.Resize(ref _diskIndeces, 0);
+				Array.Resize(ref _diskIndices, 0);
 				Array.Resize(ref _diskVolumes, 0);
 
 				Disk[] disks = QSMMgr.GetDisks();
@@ -281,8 +281,8 @@ namespace TelraRen.Statistics
 						int pdIndex = int.Parse(path.Substring(begin));
 
 						// Save Physical Drive Index
-						Array.Resize(ref _diskIndeces, ix);
-						_diskIndeces[ix - 1] = pdIndex;
+						Array.Resize(ref _diskIndices, ix);
+						_diskIndices[ix - 1] = pdIndex;
 						ix = ix + 1;
 
 						// Save Volumes
@@ -468,7 +468,7 @@ namespace TelraRen.Statistics
 					// same unit.
 					int tempLimit = (int)GlobalSettings.GetDiskTemperature(pdisk.DeviceIndex);
 					string gradation;
-					int temperature = (int)GlobalSettings.FormatTemperature((decimal)pdisk.GetTemperature(), out gradation);
+					int temperature = (int)GlobalSettings.FormatTemperature(pdisk.GetTemperature(), out gradation);
 
 					// The warning fires when the temperature reaches the limit, not only when it
 					// goes past it. With a limit of 50, a reading of 50 already warns.

@@ -57,7 +57,7 @@ namespace TelraRen.Statistics
 					tmpCpuTreshHold = 50;
 					TelraRen.AdminiMe.RegistryUtilities.RegistryWriteTelraRen(string.Empty, "CpuTreshHold", tmpCpuTreshHold);
 				}
-				return (decimal)tmpCpuTreshHold;
+				return tmpCpuTreshHold;
 			}
 			set
 			{
@@ -84,7 +84,7 @@ namespace TelraRen.Statistics
 					tmpCpuTreshHoldTimeSpan = 5;
 					TelraRen.AdminiMe.RegistryUtilities.RegistryWriteTelraRen(string.Empty, "CpuTreshHoldTimeSpan", tmpCpuTreshHoldTimeSpan);
 				}
-				return (decimal)tmpCpuTreshHoldTimeSpan;
+				return tmpCpuTreshHoldTimeSpan;
 			}
 			set
 			{
@@ -113,7 +113,7 @@ namespace TelraRen.Statistics
 						tmpCpuTemperatureTreshHold = 60;
 						TelraRen.AdminiMe.RegistryUtilities.RegistryWriteTelraRen(string.Empty, "CpuTemperatureTreshHold", tmpCpuTemperatureTreshHold);
 					}
-					return (decimal)tmpCpuTemperatureTreshHold;
+					return tmpCpuTemperatureTreshHold;
 				}
 				else
 				{
@@ -125,7 +125,7 @@ namespace TelraRen.Statistics
 						tmpCpuTemperatureTreshHold = 140;
 						TelraRen.AdminiMe.RegistryUtilities.RegistryWriteTelraRen(string.Empty, "CpuTemperatureTreshHold", tmpCpuTemperatureTreshHold);
 					}
-					return (decimal)tmpCpuTemperatureTreshHold;
+					return tmpCpuTemperatureTreshHold;
 				}
 			}
 			set
@@ -159,7 +159,7 @@ namespace TelraRen.Statistics
 					tmpCpuTemperatureTreshHoldTimeSpan = 5;
 					TelraRen.AdminiMe.RegistryUtilities.RegistryWriteTelraRen(string.Empty, "CpuTemperatureTreshHoldTimeSpan", tmpCpuTemperatureTreshHoldTimeSpan);
 				}
-				return (decimal)tmpCpuTemperatureTreshHoldTimeSpan;
+				return tmpCpuTemperatureTreshHoldTimeSpan;
 			}
 			set
 			{
@@ -183,7 +183,7 @@ namespace TelraRen.Statistics
 					tmpMemoryTreshHoldTimeSpan = 5;
 					TelraRen.AdminiMe.RegistryUtilities.RegistryWriteTelraRen(string.Empty, "MemoryTreshHoldTimeSpan", tmpMemoryTreshHoldTimeSpan);
 				}
-				return (decimal)tmpMemoryTreshHoldTimeSpan;
+				return tmpMemoryTreshHoldTimeSpan;
 			}
 			set
 			{
@@ -208,7 +208,7 @@ namespace TelraRen.Statistics
 					tmpAutoShutdownTimeSpan = 10;
 					TelraRen.AdminiMe.RegistryUtilities.RegistryWriteTelraRen(string.Empty, "AutoShutdownTimeSpan", tmpAutoShutdownTimeSpan);
 				}
-				return (decimal)tmpAutoShutdownTimeSpan;
+				return tmpAutoShutdownTimeSpan;
 			}
 			set
 			{
@@ -260,7 +260,7 @@ namespace TelraRen.Statistics
 					tmpMemoryTreshHold = 80;
 					TelraRen.AdminiMe.RegistryUtilities.RegistryWriteTelraRen(string.Empty, "MemoryTreshHold", tmpMemoryTreshHold);
 				}
-				return (decimal)tmpMemoryTreshHold;
+				return tmpMemoryTreshHold;
 			}
 			set
 			{
@@ -725,10 +725,10 @@ namespace TelraRen.Statistics
 			{
 				try
 				{
-					string tmpAnalysisInterval = TelraRen.AdminiMe.RegistryUtilities.RegistryReadStringTelraRen(string.Empty, "PowerConsumption");
+					string tmpPowerConsumption = TelraRen.AdminiMe.RegistryUtilities.RegistryReadStringTelraRen(string.Empty, "PowerConsumption");
 					// Stored as text and parsed with the current culture, so the decimal separator
 					// depends on the machine's culture settings.
-					decimal tmpPower = Convert.ToDecimal(tmpAnalysisInterval);
+					decimal tmpPower = Convert.ToDecimal(tmpPowerConsumption);
 					if (tmpPower < 10 || tmpPower > 100000)
 					{
 						// Out-of-range values are reset to 60, while a parse failure and the
@@ -804,14 +804,14 @@ namespace TelraRen.Statistics
 		{
 			get
 			{
-				int tmpAnalysisInterval = TelraRen.AdminiMe.RegistryUtilities.RegistryReadInt32TelraRen(string.Empty, "ReporterInterval", 10);
+				int tmpReporterInterval = TelraRen.AdminiMe.RegistryUtilities.RegistryReadInt32TelraRen(string.Empty, "ReporterInterval", 10);
 				// Accepts 1 to 1440 and falls back to 10.
-				if (tmpAnalysisInterval < 1 || tmpAnalysisInterval > 1440)
+				if (tmpReporterInterval < 1 || tmpReporterInterval > 1440)
 				{
-					tmpAnalysisInterval = 10;
-					TelraRen.AdminiMe.RegistryUtilities.RegistryWriteTelraRen(string.Empty, "ReporterInterval", tmpAnalysisInterval);
+					tmpReporterInterval = 10;
+					TelraRen.AdminiMe.RegistryUtilities.RegistryWriteTelraRen(string.Empty, "ReporterInterval", tmpReporterInterval);
 				}
-				return tmpAnalysisInterval;
+				return tmpReporterInterval;
 			}
 			set
 			{
@@ -902,7 +902,7 @@ namespace TelraRen.Statistics
 		public static decimal GetDriveQuota(string drive)
 		{
 			// Not range-checked; a missing value reads as 70.
-			return (decimal)TelraRen.AdminiMe.RegistryUtilities.RegistryReadInt32TelraRen(@"Drives\" + drive, "DiskTresHold", 70);
+			return TelraRen.AdminiMe.RegistryUtilities.RegistryReadInt32TelraRen(@"Drives\" + drive, "DiskTresHold", 70);
 		}
 
 		/// <summary>
@@ -920,7 +920,7 @@ namespace TelraRen.Statistics
 				tmpValue = 60;
 				SetDiskTemperature(disk, (decimal)tmpValue);
 			}
-			return (decimal)tmpValue;
+			return tmpValue;
 		}
 
 		/// <summary>

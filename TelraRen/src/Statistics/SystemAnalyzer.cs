@@ -29,9 +29,9 @@ namespace TelraRen.Statistics
         /// Last sampled uptime; only refreshed when UpTime is read (also by CheckForTooLongUpTime),
         /// and TotalUpTime uses this cached value.
         /// </summary>
-        private TimeSpan oldTicks = TimeSpan.FromMilliseconds(0);
+        private TimeSpan lastUpTime = TimeSpan.FromMilliseconds(0);
         private TimeSpan _UpIdleTimeThreshold = new TimeSpan(0,0,5,0);
-        private TelraRenTimer m_Analyzer;
+        private TelraRenTimer m_AnalysisTimer;
         private bool m_fIsService = false;
         private AdminiMe.AdminiMeModule myModule;
         private TelraRenTimer _ShutDownTimer;
@@ -43,8 +43,8 @@ namespace TelraRen.Statistics
                 myModule = adminimeModule;
                 m_fIsService = serviceMode;
                 Utilities.WriteToLog(LogPrefix, String.Format(" SystemAnalyzer constructor enter, servicemode:{0},analysisInterval:{1}", serviceMode, analysisInterval), myModule);
-                m_Analyzer = new TelraRenTimer(analysisInterval);
-                m_Analyzer.Elapsed += new ElapsedEventHandler(m_Analyser_Elapsed);
+                m_AnalysisTimer = new TelraRenTimer(analysisInterval);
+                m_AnalysisTimer.Elapsed += new ElapsedEventHandler(AnalysisTimer_Elapsed);
 
                 // Accumulated uptime from earlier runs; TotalUpTime adds the current run on top of
                 // it.
@@ -88,19 +88,19 @@ namespace TelraRen.Statistics
                         // The first NextValue on a fresh counter can return 0, so one value is
                         // discarded before the real read.
                         _PerfCounter.NextValue();
-                        oldTicks = TimeSpan.FromSeconds((double)_PerfCounter.NextValue());
+                        lastUpTime = TimeSpan.FromSeconds(_PerfCounter.NextValue());
                         // Mono has the counter but always reads 0; the tick count is used then.
-                        if (oldTicks == TimeSpan.Zero)
-                            oldTicks = TimeSpan.FromMilliseconds((double)Environment.TickCount);
+                        if (lastUpTime == TimeSpan.Zero)
+                            lastUpTime = TimeSpan.FromMilliseconds(Environment.TickCount);
                     }
                     else
                     {
                         // TickCount is a signed 32-bit millisecond count that wraps after about
                         // 24.9 days, so this fallback can go negative on long runs.
-                        oldTicks = TimeSpan.FromMilliseconds((double)Environment.TickCount);
+                        lastUpTime = TimeSpan.FromMilliseconds(Environment.TickCount);
                     }
 
-                    return oldTicks;
+                    return lastUpTime;
                 }
                 catch (Exception ex)
                 {
@@ -116,8 +116,8 @@ namespace TelraRen.Statistics
             {
                 try
                 {
-                    // Uses the cached oldTicks, so it is stale until UpTime has been read.
-                    return _UpTime.Add(oldTicks);
+                    // Uses the cached lastUpTime, so it is stale until UpTime has been read.
+                    return _UpTime.Add(lastUpTime);
                 }
                 catch (Exception ex)
                 {
@@ -152,7 +152,7 @@ namespace TelraRen.Statistics
 
 
         #region EVENTHANDLERS
-        private void m_Analyser_Elapsed(object sender, ElapsedEventArgs e)
+        private void AnalysisTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
             CheckForTooLongUpTime();
             CheckForActivity();
@@ -170,10 +170,10 @@ namespace TelraRen.Statistics
         {
             try
             {
-                // Reading UpTime refreshes oldTicks.
+                // Reading UpTime refreshes lastUpTime.
                 if (UpTime > _UpTimeThreshold)
                 {
-                    Error(1, "SYS01", String.Format(LanguageResources.GetString("Warning_SYS01", "The system is already running {0:00}d{1:00}h{2:00}m{3:00}s!"), oldTicks.Days, oldTicks.Hours, oldTicks.Minutes, oldTicks.Seconds), ErrorType.Warning, null);
+                    Error(1, "SYS01", String.Format(LanguageResources.GetString("Warning_SYS01", "The system is already running {0:00}d{1:00}h{2:00}m{3:00}s!"), lastUpTime.Days, lastUpTime.Hours, lastUpTime.Minutes, lastUpTime.Seconds), ErrorType.Warning, null);
                 }
 
                 return true;
@@ -261,11 +261,11 @@ namespace TelraRen.Statistics
                 _ShutDownTimer.Interval = (long)GlobalSettings.AutoShutdownTimeSpan * 60L * 1000L;
                 Utilities.WriteToLog(LogPrefix, String.Format("AutoShutdown Interval:{0}", _ShutDownTimer.Interval), myModule);
                 
-                if (!m_Analyzer.Enabled) m_Analyzer.Start();
+                if (!m_AnalysisTimer.Enabled) m_AnalysisTimer.Start();
 
                 // The return value reports whether the analyzer timer is running, not whether the
                 // shutdown timer is.
-                return m_Analyzer.Enabled;
+                return m_AnalysisTimer.Enabled;
             }
             catch (Exception ex)
             {
@@ -281,11 +281,11 @@ namespace TelraRen.Statistics
                 if (!m_fIsService)
                     return false;
 
-                if (m_Analyzer.Enabled) m_Analyzer.Stop();
+                if (m_AnalysisTimer.Enabled) m_AnalysisTimer.Stop();
                 if (_ShutDownTimer.Enabled) _ShutDownTimer.Stop();
                 
                 // Returns false once stopped, so false means success here.
-                return m_Analyzer.Enabled;
+                return m_AnalysisTimer.Enabled;
             }
             catch (Exception ex)
             {
@@ -306,7 +306,7 @@ namespace TelraRen.Statistics
                 this.Stop();
                 this.Start();
                 
-                return m_Analyzer.Enabled;
+                return m_AnalysisTimer.Enabled;
             }
             catch (Exception ex)
             {

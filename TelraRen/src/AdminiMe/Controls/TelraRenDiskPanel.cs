@@ -237,35 +237,35 @@ namespace TelraRen.AdminiMe.Controls
         /// </summary>
         private static string FormatActivity(int c)
         {
-            float a1 = c;
+            float amount = c;
             int i = 0;
-            while ((a1 > 1024.0f) && (i <= 4))
+            while ((amount > 1024.0f) && (i <= 4))
             {
-                a1 /= 1024.0f;
+                amount /= 1024.0f;
                 i += 1;
             }
-            string text1 = null;
+            string unit = null;
             switch (i)
             {
                 case 0:
-                    text1 = "b/s";
+                    unit = "b/s";
                     break;
                 case 1:
-                    text1 = "Kb/s";
+                    unit = "Kb/s";
                     break;
                 case 2:
-                    text1 = "MB/s";
+                    unit = "MB/s";
                     break;
                 case 3:
-                    text1 = "GB/s";
+                    unit = "GB/s";
                     break;
                 case 4:
-                    text1 = "TB/s";
+                    unit = "TB/s";
                     break;
             }
             // The number is rounded to two places and formatted with the current culture, so the
             // decimal separator follows the user's locale.
-            return (Math.Round((double)a1, 2).ToString(CultureInfo.CurrentCulture) + " " + text1);
+            return (Math.Round(amount, 2).ToString(CultureInfo.CurrentCulture) + " " + unit);
         }
 
         public void AddActivity(int value)

@@ -123,8 +123,8 @@ namespace TelraRen.AdminiMe.Controls
 			// The newest sample sits one slot behind writeIndex; adding capacity before the modulo
 			// keeps the index non-negative when writeIndex is 0.
 			int i = ( writeIndex - 1 + capacity ) % capacity;
-			int py = ygetC( primaryValues[ i ] );
-			int ry = ygetC( secondaryValues[ i ] );
+			int py = ScaleToHeight( primaryValues[ i ] );
+			int ry = ScaleToHeight( secondaryValues[ i ] );
 			// Walks backwards from the newest sample, each step StepWidth pixels further left of
 			// the right edge, so the graph scrolls leftwards as samples arrive.
 			for ( int n = 1; n < count; n++ )
@@ -138,7 +138,7 @@ namespace TelraRen.AdminiMe.Controls
 				// is carried over.
 				if ( secondaryValues[ j ] > -1 )
 				{
-					int new_ry = ygetC( secondaryValues[ j ] );
+					int new_ry = ScaleToHeight( secondaryValues[ j ] );
 					g.DrawLine( Pens.Red, ClientRectangle.Width - ( n - 1 ) * StepWidth,
 						ClientRectangle.Height - ry, ClientRectangle.Width - n * StepWidth,
 						ClientRectangle.Height - new_ry );
@@ -146,7 +146,7 @@ namespace TelraRen.AdminiMe.Controls
 				}
 				if ( primaryValues[ j ] > -1 )
 				{
-					int new_py = ygetC( primaryValues[ j ] );
+					int new_py = ScaleToHeight( primaryValues[ j ] );
 					int x3 = ClientRectangle.Width - ( n - 1 ) * StepWidth;
 					int y3 = ClientRectangle.Height - py;
 					int x4 = ClientRectangle.Width - n * StepWidth;
@@ -156,15 +156,14 @@ namespace TelraRen.AdminiMe.Controls
 				}
 			}
 		}
-		private int ygetC(int c)
+		private int ScaleToHeight(int c)
 		{
 			// Guards the division below; a zero or negative maximum is raised to 1.
 			if(this.maximum <=0)
 			    maximum = 1;
 			// Maps 0..maximum onto 1..Height-1. With Height 102 and maximum 100, a value of 50
 			// gives 50*100/100+1 = 51.
-			int d = c * ( ClientRectangle.Height - 2 ) / maximum + 1;
-			return d;
+			return c * ( ClientRectangle.Height - 2 ) / maximum + 1;
 		}
 		public void AddValues( int value )
 		{
