@@ -148,8 +148,8 @@ namespace TelraRen.AdminiMe.ServerService
                 Utilities.WriteToLog(ProjectInstaller.module, "Start Service for first time", ProjectInstaller.m_AdminiMeModule);
                 // This waits up to two minutes for the first start. The resulting status is logged
                 // whatever it is.
-                ServiceControllerStatus service_status = Utilities.StartService(serviceName, new TimeSpan(0, 2, 0), ProjectInstaller.m_AdminiMeModule);
-                Utilities.WriteToLog(ProjectInstaller.module, string.Format("Service Status:{0}", service_status), ProjectInstaller.m_AdminiMeModule);
+                ServiceControllerStatus status = Utilities.StartService(serviceName, new TimeSpan(0, 2, 0), ProjectInstaller.m_AdminiMeModule);
+                Utilities.WriteToLog(ProjectInstaller.module, string.Format("Service Status:{0}", status), ProjectInstaller.m_AdminiMeModule);
             }
             catch (Exception ex)
             {
@@ -165,8 +165,8 @@ namespace TelraRen.AdminiMe.ServerService
                 Utilities.WriteToLog("AdminiMeService_BeforeUninstall", "Stop Service, uninstalling", ProjectInstaller.m_AdminiMeModule);
                 // This second stop, with a two-minute limit, follows the one in OnBeforeUninstall.
                 // By then the service may already be stopped.
-                ServiceControllerStatus service_status = Utilities.StopService(serviceName, new TimeSpan(0, 2, 0), ProjectInstaller.m_AdminiMeModule);
-                Utilities.WriteToLog("AdminiMeService_BeforeUninstall", string.Format("Service Status:{0}", service_status), ProjectInstaller.m_AdminiMeModule);
+                ServiceControllerStatus status = Utilities.StopService(serviceName, new TimeSpan(0, 2, 0), ProjectInstaller.m_AdminiMeModule);
+                Utilities.WriteToLog("AdminiMeService_BeforeUninstall", string.Format("Service Status:{0}", status), ProjectInstaller.m_AdminiMeModule);
             }
             catch (Exception ex)
             {
@@ -252,9 +252,9 @@ namespace TelraRen.AdminiMe.ServerService
         {
             // A counter that is missing is read as 0, so the first event writes 1, and a stored 41
             // becomes 42.
-            int num_one = RegistryUtilities.RegistryReadInt32TelraRen("Stats", registryValueString, 0);
-            num_one++;
-            RegistryUtilities.RegistryWriteTelraRen("Stats", registryValueString, num_one);
+            int count = RegistryUtilities.RegistryReadInt32TelraRen("Stats", registryValueString, 0);
+            count++;
+            RegistryUtilities.RegistryWriteTelraRen("Stats", registryValueString, count);
         }//_AddOne
         //
         #endregion Constructor and initialization
