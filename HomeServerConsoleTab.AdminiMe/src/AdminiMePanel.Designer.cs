@@ -8,7 +8,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
         /// <summary>
         /// Design components for AdminiMe Gui
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeToolbarAndServerTab()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AdminiMePanel));
             this.MemoryTreshHoldNumericUpDown.Minimum = new decimal(new int[] {

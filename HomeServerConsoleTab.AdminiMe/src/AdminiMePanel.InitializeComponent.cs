@@ -14,8 +14,8 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
         #region Windows Forms Designer
 
         /// <summary>
-        /// Creates every control here; InitializeComponentPart2 through Part5 then finish their
-        /// setup in order.
+        /// Creates every control here; InitializeToolbarAndServerTab, InitializeExtraToConfigureTabs,
+        /// InitializeSettingsControls and InitializeQuotasAndLayout then finish their setup in order.
         /// </summary>
         private void InitializeComponent()
         {
@@ -845,10 +845,10 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // 
             resources.ApplyResources(this.MemoryTreshHoldNumericUpDown, "MemoryTreshHoldNumericUpDown");
             this.MemoryTreshHoldNumericUpDown.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeToolbarAndServerTab();
+            this.InitializeExtraToConfigureTabs();
+            this.InitializeSettingsControls();
+            this.InitializeQuotasAndLayout();
         }
 
         #endregion

@@ -13,7 +13,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
 {
     public partial class AdminiMePanel : System.Windows.Forms.UserControl
     {
-        private void InitializeComponentPart5()
+        private void InitializeQuotasAndLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager( typeof( AdminiMePanel ) );
             // 

@@ -9,7 +9,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
         /// Sets up the settings controls of the Configure and Extra tabs and puts them in their
         /// groups, and joins the handlers that the other parts leave out.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeSettingsControls()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AdminiMePanel));
 

@@ -10,7 +10,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
 		#region Designer generated code
 		
 		//Required by the Windows Form Designer
-		private void InitializeComponentPart3()
+		private void InitializeExtraToConfigureTabs()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager( typeof( AdminiMePanel ) );
 			this.ExtraTabPage.Tag = global::Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe.Properties.Resources.TelraRenConnectionListview_OpenFiles_zh;
