@@ -580,10 +580,10 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
         {
             try
             {
-                Utilities.WriteToLog(module, string.Format("Apply button clicked -> RestartAnalyzers set:{0}", m_AnalyzersToRestart0), m_AdminiMeModule);
+                Utilities.WriteToLog(module, string.Format("Apply button clicked -> RestartAnalyzers set:{0}", m_AnalyzersToRestart), m_AdminiMeModule);
                 // The pending analyzer set is written to the registry before the service restarts,
                 // so the service can read it on startup.
-                RegistryUtilities.RegistryWriteTelraRen(string.Empty, "RestartAnalyzers", (int)m_AnalyzersToRestart0);
+                RegistryUtilities.RegistryWriteTelraRen(string.Empty, "RestartAnalyzers", (int)m_AnalyzersToRestart);
                 // The pending set is cleared after it has been written.
                 _SetAnalyzerStatus(AnalyzerType.None);
                 // The service handler is called directly with null arguments so the service

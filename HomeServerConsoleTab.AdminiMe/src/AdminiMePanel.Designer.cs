@@ -356,7 +356,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             this.CommunicationSettingsButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
             this.CommunicationSettingsButton.ForeColor = System.Drawing.Color.White;
             this.CommunicationSettingsButton.Name = "CommunicationSettingsButton";
-            this.CommunicationSettingsButton.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.CommunicationSettingsButton.Click += new System.EventHandler(this.CommunicationSettingsButton_Click);
             // 
             // RegistrationButton
             // 

@@ -268,17 +268,17 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
         }
 
         /// <summary>
-        /// Handles the Click event of the toolStripButton1 control.
+        /// Handles the Click event of the CommunicationSettingsButton control.
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void CommunicationSettingsButton_Click(object sender, EventArgs e)
         {
             try
             {
-                using (DlgCommunicationSettings DIAG = new DlgCommunicationSettings())
+                using (DlgCommunicationSettings dialog = new DlgCommunicationSettings())
                 {
-                    DIAG.ShowDialog();
+                    dialog.ShowDialog();
                 }
             }
             catch (Exception ex)
@@ -537,10 +537,10 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             // sorting. The DiskInfoListView helpers are expected to marshal to the UI thread.
             DiskInfoListViewClear();
 
-            foreach (PhysicalDisk D in m_AdminiMeAnalyzer.PhysicalDisks)
+            foreach (PhysicalDisk disk in m_AdminiMeAnalyzer.PhysicalDisks)
             {
-                ListViewItem Itm = D.GetListViewItem();
-                DiskInfoListViewItemAdd(Itm);
+                ListViewItem item = disk.GetListViewItem();
+                DiskInfoListViewItemAdd(item);
             }
 
             DiskInfoListViewSort();
@@ -831,15 +831,14 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
         {
             try
             {
-                using (SaveFileDialog S = new SaveFileDialog())
+                using (SaveFileDialog dialog = new SaveFileDialog())
                 {
                     // If the user cancels the dialog, nothing is written.
-                    S.DefaultExt = "*.csv";
-                    S.Filter = LanguageResources.GetString("CSVFilter_en", "CSV File|*.csv");
-                    DialogResult A = S.ShowDialog();
-                    if (A == DialogResult.OK)
+                    dialog.DefaultExt = "*.csv";
+                    dialog.Filter = LanguageResources.GetString("CSVFilter_en", "CSV File|*.csv");
+                    if (dialog.ShowDialog() == DialogResult.OK)
                     {
-                        ListViewToCSV(loggingListview, S.FileName, false);
+                        ListViewToCSV(loggingListview, dialog.FileName, false);
                     }
                 }
             }

@@ -48,12 +48,12 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             if (analyzer == AnalyzerType.None)
             {
                 EnableButton(ApplyButton, false);
-                m_AnalyzersToRestart0 = AnalyzerType.None;
+                m_AnalyzersToRestart = AnalyzerType.None;
             }
             else
             {
                 EnableButton(ApplyButton, true);
-                m_AnalyzersToRestart0 = m_AnalyzersToRestart0 | analyzer;
+                m_AnalyzersToRestart = m_AnalyzersToRestart | analyzer;
             }
         }
 

@@ -41,7 +41,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                     // returns to the Server tab (PerformClick does nothing on a hidden page). This
                     // means settings changed on the Configure tab take effect without a separate click.
                     // The panel's starting Undetected status marks no analyzer and is not applied.
-                    if ((m_AnalyzersToRestart0 & AnalyzerType.ALL) != AnalyzerType.None) ApplyButton_Click(null, null);
+                    if ((m_AnalyzersToRestart & AnalyzerType.ALL) != AnalyzerType.None) ApplyButton_Click(null, null);
 
                     // Only one refresh timer runs at a time, and it matches the visible tab. The
                     // other tabs stop both timers.

@@ -179,7 +179,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe {
         private TelraRenTimer m_ExtraDataRefreshTimer;
         private AdminiMeAnalyzer  m_AdminiMeAnalyzer;
         private RealTimeInfo m_RealTimeInfo;
-        private AnalyzerType m_AnalyzersToRestart0;
+        private AnalyzerType m_AnalyzersToRestart;
         private bool m_FirstTimeStorage = false;
         private bool m_LoadingSafetySettings = false;
         private TelrarenLabel DiskLabelFree;

@@ -209,12 +209,12 @@ namespace AdminiMe.Tests
 			Show("ServerTabPage");
 			Assert.Equal(0, RegistryUtilities.RegistryReadInt32TelraRen(string.Empty, "RestartAnalyzers", 0));
 			Show("ConfigureTabPage");
-			Assert.Equal(AnalyzerType.None, Field<AnalyzerType>("m_AnalyzersToRestart0"));
+			Assert.Equal(AnalyzerType.None, Field<AnalyzerType>("m_AnalyzersToRestart"));
 			Field<NumericUpDown>("MemoryTreshHoldNumericUpDown").Value = 65;
 			Show("ServerTabPage");
 
 			Assert.Equal(AnalyzerType.MemoryAnalyzer, (AnalyzerType)RegistryUtilities.RegistryReadInt32TelraRen(string.Empty, "RestartAnalyzers", 0));
-			Assert.Equal(AnalyzerType.None, Field<AnalyzerType>("m_AnalyzersToRestart0"));
+			Assert.Equal(AnalyzerType.None, Field<AnalyzerType>("m_AnalyzersToRestart"));
 		}
 
 		[Fact]
@@ -230,13 +230,13 @@ namespace AdminiMe.Tests
 			// Shown at the box's bound, and left as stored.
 			Assert.Equal(60m, Field<NumericUpDown>("CPUMinutesNumericUpDown").Value);
 			Assert.Equal(120m, GlobalSettings.CpuThresHoldTimeSpan);
-			Assert.Equal(AnalyzerType.None, Field<AnalyzerType>("m_AnalyzersToRestart0") & AnalyzerType.ALL);
+			Assert.Equal(AnalyzerType.None, Field<AnalyzerType>("m_AnalyzersToRestart") & AnalyzerType.ALL);
 
 			Field<ComboBox>("CpuTemperatureActionsCombobox").SelectedIndex = 3;
 			Field<NumericUpDown>("CPUPercentageNumericUpDown").Value = 85;
 			Assert.Equal(3, RegistryUtilities.RegistryReadInt32TelraRen(@"Safety\CPU02", "Action", 0));
 			Assert.Equal(85m, GlobalSettings.CpuThresHold);
-			Assert.Equal(AnalyzerType.ProcessorAnalyzer, Field<AnalyzerType>("m_AnalyzersToRestart0") & AnalyzerType.ALL);
+			Assert.Equal(AnalyzerType.ProcessorAnalyzer, Field<AnalyzerType>("m_AnalyzersToRestart") & AnalyzerType.ALL);
 		}
 
 		[Fact]
