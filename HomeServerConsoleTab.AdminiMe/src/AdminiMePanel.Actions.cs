@@ -185,7 +185,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                 // Both name and path must be non-empty. The command line may be empty.
                 if (ShortcutNameTextbox.Text.Length == 0 || ShortcutPathTextbox.Text.Length == 0)
                 {
-                    UIMessage.ShowWarningMessage(string.Format(LanguageResources.GetString("ApplicationError_MissingNamePath", "Please fill in a name and path!"), new object[] { }));
+                    UIMessage.ShowWarningMessage(LanguageResources.GetString("ApplicationError_MissingNamePath", "Please fill in a name and path!"));
                 }
                 else
                 {
@@ -382,7 +382,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                     // Fahrenheit becomes 60.
                     CpuTemperatureTreshHoldNumericUpDown.Minimum = 10;
                     CpuTemperatureTreshHoldNumericUpDown.Maximum = 100;
-                    if (t < (decimal) 10 || t > (decimal) 100)
+                    if (t < 10 || t > 100)
                     {
                         CpuTemperatureTreshHoldNumericUpDown.Value = 60;
                         GlobalSettings.CpuTemperatureThresHold = 60;
@@ -400,7 +400,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                     // threshold such as 60 lies inside this range, so it is kept as 60 °F.
                     CpuTemperatureTreshHoldNumericUpDown.Minimum = 50;
                     CpuTemperatureTreshHoldNumericUpDown.Maximum = 212;
-                    if (t < (decimal) 50 || t > (decimal) 212)
+                    if (t < 50 || t > 212)
                     {
                         CpuTemperatureTreshHoldNumericUpDown.Value = 140;
                         GlobalSettings.CpuTemperatureThresHold = 140;

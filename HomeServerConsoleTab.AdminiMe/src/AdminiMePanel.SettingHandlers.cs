@@ -313,7 +313,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             try
             {
                 // The decimal is truncated to whole days. For example 2.7 is stored as 2 days.
-                GlobalSettings.UpTimeThresHold = new TimeSpan((int)UptimeTreshHoldNumericUpDown.Value, 0, 0, 0); ;
+                GlobalSettings.UpTimeThresHold = new TimeSpan((int)UptimeTreshHoldNumericUpDown.Value, 0, 0, 0);
                 _SetAnalyzerStatus(AnalyzerType.System);
             }
             catch (Exception ex)
@@ -520,7 +520,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
             {
                 // Quotas are kept per drive name, so changing the value with no drive selected
                 // only shows a warning.
-                if (DriveComboBox.SelectedIndex < 0) UIMessage.ShowWarningMessage(string.Format(LanguageResources.GetString("ApplicationError_SelectDrive", "Please select a drive first!")));
+                if (DriveComboBox.SelectedIndex < 0) UIMessage.ShowWarningMessage(LanguageResources.GetString("ApplicationError_SelectDrive", "Please select a drive first!"));
                 else
                 {
                     GlobalSettings.SetDriveQuota(DriveComboBox.SelectedItem.ToString(), DiscQuotaNumericUpDown.Value);
@@ -545,7 +545,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
         {
             try
             {
-                if (DiskComboBox.SelectedIndex < 0) UIMessage.ShowWarningMessage(string.Format(LanguageResources.GetString("ApplicationError_SelectDrive", "Please select a drive first!")));
+                if (DiskComboBox.SelectedIndex < 0) UIMessage.ShowWarningMessage(LanguageResources.GetString("ApplicationError_SelectDrive", "Please select a drive first!"));
                 else
                 {
                     // The disk combo holds disk indices as text, so the selected item is parsed

@@ -316,8 +316,8 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe {
             try {
                 Utilities.WriteToLog(module, "AdminiMePanel CONSTRUCTOR enter", m_AdminiMeModule);
 
-                string errorMessage;
-                m_Vendor = Utilities.GetWHSVendor(out errorMessage);
+                string coreDll;
+                m_Vendor = Utilities.GetWHSVendor(out coreDll);
                 // The status is set to Undetected before the analyzer is created, so the panel
                 // shows that state even if creating the analyzer fails.
                 _SetAnalyzerStatus(AnalyzerType.Undetected);
@@ -353,13 +353,11 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe {
                 int longestUptimeMinutes = timeStatistics.LongestUpTime.Minutes;
                 // Only the date part is shown; the time of day is dropped by .Date before
                 // formatting.
-                string longestUptimeDateString = ((DateTime)timeStatistics.LongestUpTimeDate).Date.ToShortDateString();
+                string longestUptimeDateString = timeStatistics.LongestUpTimeDate.Date.ToShortDateString();
 
-                // LongestUpTimeDate is cast to DateTime, so if it is a nullable value that is null
-                // the cast throws here and the catch below reports it as an initialization error.
                 // A date equal to DateTime.MinValue means no longest uptime was recorded, so the
                 // label is left empty.
-                if (((DateTime)timeStatistics.LongestUpTimeDate).Date == DateTime.MinValue)
+                if (timeStatistics.LongestUpTimeDate.Date == DateTime.MinValue)
                     LongestUptimeLabel.Text = string.Empty;
                 else
                     LongestUptimeLabel.Text = string.Format("{0}{4} {1}{5} {2}{6} - {3}", longestUptimeDays, longestUptimeHours, longestUptimeMinutes, longestUptimeDateString,
