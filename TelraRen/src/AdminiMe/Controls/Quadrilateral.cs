@@ -26,10 +26,10 @@ namespace TelraRen.AdminiMe.Controls
 		{
 			// The shared type array is copied so that changing it for one instance never alters
 			// the static template used by every other instance.
-			byte[] points = (byte[])_DrawQuadrilateralResource.Clone();
+			byte[] types = (byte[])_QuadrilateralPointTypes.Clone();
 			if (toClose)
-				points[3] |= 0x80;
-			_GraphicsPath = new GraphicsPath(new[] { point1, point2, point3, point4 }, points);
+				types[3] |= (byte)PathPointType.CloseSubpath;
+			_GraphicsPath = new GraphicsPath(new[] { point1, point2, point3, point4 }, types);
 		}
 
 		/// <summary>
@@ -149,7 +149,7 @@ namespace TelraRen.AdminiMe.Controls
 			return false;
 		}
 
-		private static readonly byte[] _DrawQuadrilateralResource = { (byte) PathPointType.Start, (byte) PathPointType.Line, (byte) PathPointType.Line, (byte) PathPointType.Line};
+		private static readonly byte[] _QuadrilateralPointTypes = { (byte) PathPointType.Start, (byte) PathPointType.Line, (byte) PathPointType.Line, (byte) PathPointType.Line};
 		private GraphicsPath _GraphicsPath;
 		private bool _Disposed = false;
 	}
