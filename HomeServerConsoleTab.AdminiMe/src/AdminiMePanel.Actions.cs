@@ -200,7 +200,7 @@ namespace Microsoft.HomeServer.HomeServerConsoleTab.AdminiMe
                     if (Utilities.HasIllegalCharacters(ShortcutNameTextbox.Text))
                     {
                         // A rejected name returns before it is added to the list or saved.
-                        UIMessage.ShowWarningMessage(string.Format(LanguageResources.GetString("ApplicationError_IllegalChars", "The name contains illegal characters! Cannot contain: [ ] : / \\* ? < > | \" ") + "",new object[] { }));
+                        UIMessage.ShowWarningMessage(LanguageResources.GetString("ApplicationError_IllegalChars", "The name contains illegal characters! Cannot contain: [ ] : / \\* ? < > | \" "));
                         return;
                     }
 
